@@ -1,0 +1,6 @@
+namespace DALROZA
+{
+    class TargetProcFsk
+    {
+    }
+}
