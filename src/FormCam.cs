@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using JUNKBOX.IO;
-using JUNKBOX.Interop;
 using AForge.Video.VFW;
 
 namespace DALROZA

@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 
 namespace DALROZA {
-    public static class CheckControlVal {
-        public static void setValInt(NumericUpDown t,ref int val) {
+    public static class NudSet {
+        public static void checkValueInt(NumericUpDown t,ref int val) {
             //最大小値チェック
             if (t.Minimum > val) {
                 t.Value=t.Minimum;
@@ -15,6 +15,34 @@ namespace DALROZA {
 
             }
             val=(int)t.Value;
+        }
+        public static void checkValueDouble(NumericUpDown t, ref double val) {
+            //最大小値チェック
+            if ((double)t.Minimum > val) {
+                t.Value = t.Minimum;
+
+            } else if ((double)t.Maximum < val) {
+                t.Value = t.Maximum;
+
+            } else {
+                t.Value = (decimal)val;
+
+            }
+            val = (double)t.Value;
+        }
+        public static void checkValueIntTb(TrackBar t, ref int val) {
+            //最大小値チェック
+            if (t.Minimum > val) {
+                t.Value = t.Minimum;
+
+            } else if (t.Maximum < val) {
+                t.Value = t.Maximum;
+
+            } else {
+                t.Value = val;
+
+            }
+            val = t.Value;
         }
         public static void setComboBoxval(ComboBox t, ref int val) {
             if (t.Items.Count<=val) {

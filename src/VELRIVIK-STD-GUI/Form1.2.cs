@@ -306,7 +306,7 @@ namespace DALROZA
 					}
 					button5.BackColor = Color.Crimson;
 					is_rec_pause = false;
-					serialComm.setSaveMode(mode: true);
+					serialComm.setSaveMode(true);
 					if (setparam.is4Phase)
 					{
 						if (setparam.isRawNum == 512)
@@ -416,7 +416,7 @@ namespace DALROZA
 				}
 				timerLog.Enabled = false;
 				button5.Text = "DATA SAVE";
-				serialComm.setSaveMode(mode: false);
+				serialComm.setSaveMode(false);
 				button5.BackColor = Color.FromArgb(64, 64, 64);
 				Refresh();
 				System.Threading.Thread.Sleep(100);
@@ -858,7 +858,7 @@ namespace DALROZA
 					serialComm.PbMaxPos = maxcount - 1;
 					serialComm.PbCount = 0;
 					serialComm.IsSetPbStartPos = true;
-					setparam.pbstartpos = serialComm.readPbData(fIsNext: false, fSetTrackPos: false, isCnt: 1);
+					setparam.pbstartpos = serialComm.readPbData(false, false, 1);
 				}
 				else if (setparam.isInfoLogMode || setparam.isInfoLogModeFsk)
 				{
@@ -871,7 +871,7 @@ namespace DALROZA
 						serialComm.PbMaxPos = maxcount - 1;
 						serialComm.PbCount = 0;
 						serialComm.IsSetPbStartPos = true;
-						setparam.pbstartpos = serialComm.readPbData(fIsNext: false, fSetTrackPos: false, isCnt: 1);
+						setparam.pbstartpos = serialComm.readPbData(false, false, 1);
 					}
 				}
 				else if (fileName.EndsWith(".csv"))
@@ -903,7 +903,7 @@ namespace DALROZA
 					}
 					serialComm.PbCount = 0;
 					serialComm.IsSetPbStartPos = true;
-					setparam.pbstartpos = serialComm.readPbData(fIsNext: false, fSetTrackPos: false, isCnt: 1);
+					setparam.pbstartpos = serialComm.readPbData(false, false, 1);
 					DateTime.Parse(text2);
 					maxcount = num2;
 				}

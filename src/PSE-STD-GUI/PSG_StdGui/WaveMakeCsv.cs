@@ -923,7 +923,7 @@ namespace DALROZA
             sr.Write(sbcsv.ToString());
             sr.Close();
         }
-        private void writeCsvDataTarget(string ss, List<RadarProc.peakDatd> peakList, string sCsvTarget)
+        private void writeCsvDataTarget(string ss, List<peakDatd> peakList, string sCsvTarget)
         {
             var sbcsv = new StringBuilder();
             sbcsv.Append(ss);

@@ -13,6 +13,20 @@ namespace DALROZA
 {
     public class RadarProc
     {
+        /// <summary>
+        /// ログファイル(.bin)のレコード種別
+        /// </summary>
+        public enum DataType
+        {
+            INFRARED4 = 1,              //位相差ヘッダー
+            INFRARED4_INJ = 256 + 1,    //位相差ヘッダー(512)
+            SWEEP_NOM = 512 + 1,        //4相データ(512)
+            SWEEP_TPH = 512 + 2,        //4相データ
+            FSK = 768 + 1,              //FSKログ情報ヘッダー
+            TWO_ANT = 1024,             //2アンテナデータ
+            FSK_INFRARED4 = 1024 + 1,   //位相差ヘッダー(2アンテナ)
+            TWO_ANT_FSK = 256 * 5,      //2アンテナ(64)ヘッダー
+        }
         private short[] INFO = null;
         private UInt32[] SPECDEF = null;
         private UInt32[] SPECZERO = null;

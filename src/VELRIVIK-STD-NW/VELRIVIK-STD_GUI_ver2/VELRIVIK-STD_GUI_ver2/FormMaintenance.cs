@@ -4,7 +4,6 @@ namespace DALROZA {
   using System.Threading;
   using System.Windows.Forms;
   using System.IO;       //csvread用
-  using USBCamera;       //USBCamera用
   using System.Drawing.Imaging;  //web camera用
 
   /// <summary>
