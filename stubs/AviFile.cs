@@ -183,7 +183,7 @@ namespace AForge.Video.VFW
             writer.Write(0);                                // dwLength
             writer.Write(frameBuf.Length);                  // dwSuggestedBufferSize
             writer.Write(-1);                               // dwQuality
-            writer.Write(frameBuf.Length);                  // dwSampleSize
+            writer.Write(0);                                // dwSampleSize (0 = フレーム毎)
             writer.Write((short)0);                         // rcFrame
             writer.Write((short)0);
             writer.Write((short)width);

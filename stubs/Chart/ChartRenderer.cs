@@ -582,8 +582,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
         private static Pen MakePen(Color color, int width, ChartDashStyle dash)
         {
             Pen pen = new Pen(color, Math.Max(1, width));
-            pen.DashStyle = dash == ChartDashStyle.Dot ? DashStyle.Dot : DashStyle.Solid;
-            pen.LineJoin = LineJoin.Round;
+            if (dash == ChartDashStyle.Dot)
+            {
+                pen.DashStyle = DashStyle.Dot;      // libgdiplus は LineJoin.Round だと点線にならない
+            }
+            else
+            {
+                pen.LineJoin = LineJoin.Round;
+            }
             return pen;
         }
     }
