@@ -41,20 +41,20 @@ namespace DALROZA
 			this.labelFreq.Name = "labelFreq";
 			this.labelFreq.Size = new System.Drawing.Size(80, 20);
 			this.labelFreq.TabIndex = 0;
-			this.labelFreq.Text = "Freq. [MHz]";
+			this.labelFreq.Text = "Freq. [kHz]";
 			this.labelFreq.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// numericUpDownFreq
 			// 
-			this.numericUpDownFreq.DecimalPlaces = 3;
+			this.numericUpDownFreq.DecimalPlaces = 0;
 			this.numericUpDownFreq.Location = new System.Drawing.Point(84, 6);
-			this.numericUpDownFreq.Maximum = new decimal(new int[] { 81000, 0, 0, 0 });
-			this.numericUpDownFreq.Minimum = new decimal(new int[] { 24000, 0, 0, 0 });
+			this.numericUpDownFreq.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });
+			this.numericUpDownFreq.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
 			this.numericUpDownFreq.Name = "numericUpDownFreq";
 			this.numericUpDownFreq.Size = new System.Drawing.Size(100, 21);
 			this.numericUpDownFreq.TabIndex = 1;
 			this.numericUpDownFreq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.numericUpDownFreq.Value = new decimal(new int[] { 76500, 0, 0, 0 });
+			this.numericUpDownFreq.Value = new decimal(new int[] { 1000, 0, 0, 0 });
 			// 
 			// buttonSet
 			// 

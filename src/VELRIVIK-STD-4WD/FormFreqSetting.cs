@@ -7,12 +7,10 @@ namespace DALROZA
 	/// <summary>
 	/// 周波数設定 (Tool › Freq. Setting)
 	/// 設定コマンドをreqSendMessageでSerialCommへ渡し、応答はSerialCommからrcvMessageで受け取る。
-	/// コマンド: 0x9C + 周波数[kHz] 4バイト(ビッグエンディアン)。PLL書き込み(0x98/0x99)と同じ並び。
+	/// コマンド: SerialComm.setfskreg と同じ、0x98 + 周波数[kHz]のPLLレジスタ値 4バイト(ビッグエンディアン)、続けて'w'。
 	/// </summary>
 	public partial class FormFreqSetting : Form
 	{
-		private const byte FREQ_SET_COMMAND = 0x9C;
-
 		private bool isSetMode = true;
 
 		private delegate void delegate_dispMessage(byte[] buf);
@@ -81,16 +79,18 @@ namespace DALROZA
 		/// <summary>
 		/// 周波数設定コマンド作成
 		/// </summary>
-		/// <param name="mhz">周波数[MHz]</param>
-		private byte[] makeFreqCommand(decimal mhz)
+		/// <param name="khz">周波数[kHz]</param>
+		private byte[] makeFreqCommand(decimal khz)
 		{
-			int khz = (int)Math.Round(mhz * 1000);
+			int resdata = (int)((double)khz * 8.738);
+			resdata *= 8;
+			resdata |= 1048581;
 			byte[] bcmnd = new byte[5];
-			bcmnd[0] = FREQ_SET_COMMAND;
-			bcmnd[1] = (byte)((khz / 0x1000000) & 0xff);
-			bcmnd[2] = (byte)((khz / 0x10000) & 0xff);
-			bcmnd[3] = (byte)((khz / 0x100) & 0xff);
-			bcmnd[4] = (byte)((khz / 0x1) & 0xff);
+			bcmnd[0] = (byte)0x98;
+			bcmnd[1] = (byte)((resdata / 0x1000000) & 0xff);
+			bcmnd[2] = (byte)((resdata / 0x10000) & 0xff);
+			bcmnd[3] = (byte)((resdata / 0x100) & 0xff);
+			bcmnd[4] = (byte)((resdata / 0x1) & 0xff);
 			return bcmnd;
 		}
 
@@ -105,8 +105,9 @@ namespace DALROZA
 		private void buttonSet_Click(object sender, EventArgs e)
 		{
 			byte[] b = makeFreqCommand(numericUpDownFreq.Value);
-			textBoxRcv.AppendText("< " + numericUpDownFreq.Value.ToString("0.000") + " MHz" + Environment.NewLine);
+			textBoxRcv.AppendText("< " + numericUpDownFreq.Value.ToString("0") + " kHz" + Environment.NewLine);
 			sendMessage(b);
+			sendMessage(new byte[] { (byte)'w' });
 		}
 
 		private void FormFreqSetting_FormClosing(object sender, FormClosingEventArgs e)

@@ -108,7 +108,7 @@ namespace DALROZA.Tests
             var form = new FormFreqSetting();
             form.reqSendMessage += b => sent.Add(b);
             form.Show();
-            TestUtil.Find<NumericUpDown>(form, "numericUpDownFreq").Value = 76500m;
+            TestUtil.Find<NumericUpDown>(form, "numericUpDownFreq").Value = 1000m;
             TestUtil.Find<Button>(form, "buttonSet").PerformClick();
             form.rcvMessage(new byte[] { (byte)'O', (byte)'K' });
             Assert.Contains("OK", TestUtil.Find<TextBox>(form, "textBoxRcv").Text);
@@ -116,8 +116,8 @@ namespace DALROZA.Tests
 
             form.Close();
             Assert.False(form.IsSetMode);
-            // 0x9C + 76500000 kHz (ビッグエンディアン)、閉じるときデテクト 'c'
-            Assert.Equal(new[] { new byte[] { 0x9C, 0x04, 0x8F, 0x4C, 0x20 }, new[] { (byte)'c' } }, sent);
+            // 0x98 + (1000kHz*8.738)*8|0x100005 (ビッグエンディアン)、'w'、閉じるときデテクト 'c'
+            Assert.Equal(new[] { new byte[] { 0x98, 0x00, 0x11, 0x11, 0x15 }, new[] { (byte)'w' }, new[] { (byte)'c' } }, sent);
         }
 
         [Fact]
