@@ -117,7 +117,8 @@ namespace DALROZA
             }
             // FSK の履歴は Form1 が常に MDI で開く
             mDIToolStripMenuItem.Visible = (myNum == 0);
-            drawHist();
+            // ビューアーで開いたときは再生ファイル (Datanum 個) から作る
+            makeHistPic(datanum);
         }
 
         private void Form3dHist_FormClosed(object sender, FormClosedEventArgs e)
