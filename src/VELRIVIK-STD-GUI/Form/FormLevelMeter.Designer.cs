@@ -1,0 +1,109 @@
+namespace DALROZA
+{
+    partial class FormLevelMeter
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.labelTitle = new System.Windows.Forms.Label();
+            this.labelValue = new System.Windows.Forms.Label();
+            this.panelMeter = new System.Windows.Forms.Panel();
+            this.panelBar = new System.Windows.Forms.Panel();
+            this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.mDIToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.panelMeter.SuspendLayout();
+            this.contextMenuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // labelTitle
+            // 
+            this.labelTitle.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labelTitle.ForeColor = System.Drawing.Color.White;
+            this.labelTitle.Name = "labelTitle";
+            this.labelTitle.Size = new System.Drawing.Size(284, 24);
+            this.labelTitle.TabIndex = 0;
+            this.labelTitle.Text = "Level [m]";
+            this.labelTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labelValue
+            // 
+            this.labelValue.Dock = System.Windows.Forms.DockStyle.Top;
+            this.labelValue.Font = new System.Drawing.Font("Arial", 28F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelValue.ForeColor = System.Drawing.Color.FromArgb(0, 250, 154);
+            this.labelValue.Name = "labelValue";
+            this.labelValue.Size = new System.Drawing.Size(284, 60);
+            this.labelValue.TabIndex = 1;
+            this.labelValue.Text = "---";
+            this.labelValue.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // panelMeter
+            // 
+            this.panelMeter.BackColor = System.Drawing.Color.FromArgb(20, 20, 20);
+            this.panelMeter.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panelMeter.Controls.Add(this.panelBar);
+            this.panelMeter.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMeter.Name = "panelMeter";
+            this.panelMeter.Size = new System.Drawing.Size(284, 327);
+            this.panelMeter.TabIndex = 2;
+            // 
+            // panelBar
+            // 
+            this.panelBar.BackColor = System.Drawing.Color.DodgerBlue;
+            this.panelBar.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panelBar.Name = "panelBar";
+            this.panelBar.Size = new System.Drawing.Size(282, 0);
+            this.panelBar.TabIndex = 0;
+            // 
+            // contextMenuStrip1
+            // 
+            this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mDIToolStripMenuItem});
+            this.contextMenuStrip1.Name = "contextMenuStrip1";
+            this.contextMenuStrip1.Size = new System.Drawing.Size(100, 26);
+            // 
+            // mDIToolStripMenuItem
+            // 
+            this.mDIToolStripMenuItem.Name = "mDIToolStripMenuItem";
+            this.mDIToolStripMenuItem.Size = new System.Drawing.Size(99, 22);
+            this.mDIToolStripMenuItem.Text = "MDI";
+            this.mDIToolStripMenuItem.Click += new System.EventHandler(this.mDIToolStripMenuItem_Click);
+            // 
+            // FormLevelMeter
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.Black;
+            this.ClientSize = new System.Drawing.Size(284, 411);
+            this.ContextMenuStrip = this.contextMenuStrip1;
+            this.Controls.Add(this.panelMeter);
+            this.Controls.Add(this.labelValue);
+            this.Controls.Add(this.labelTitle);
+            this.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "FormLevelMeter";
+            this.Text = "Level Meter";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormLevelMeter_FormClosed);
+            this.Load += new System.EventHandler(this.FormLevelMeter_Load);
+            this.panelMeter.ResumeLayout(false);
+            this.contextMenuStrip1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        private System.Windows.Forms.Label labelTitle;
+        private System.Windows.Forms.Label labelValue;
+        private System.Windows.Forms.Panel panelMeter;
+        private System.Windows.Forms.Panel panelBar;
+        private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem mDIToolStripMenuItem;
+    }
+}
