@@ -37,7 +37,6 @@ namespace DALROZA
             this.numericUpDownTargetNum.Name = "numericUpDownTargetNum";
             this.numericUpDownTargetNum.Size = new System.Drawing.Size(60, 21);
             this.numericUpDownTargetNum.TabIndex = 1;
-            this.numericUpDownTargetNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownTargetNum.Value = new decimal(new int[] { 4, 0, 0, 0 });
             this.numericUpDownTargetNum.ValueChanged += new System.EventHandler(this.numericUpDownTargetNum_ValueChanged);
             // 

@@ -128,7 +128,7 @@ namespace DALROZA
             int h = pn.Height;
             h /= maxNum;
 
-            for (int i = 0; i < maxNum; i++)
+            for (int i = 0; i < ucList.Count; i++)
             {
                 ucList[i].Height = h;
             }

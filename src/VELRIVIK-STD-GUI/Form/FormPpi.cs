@@ -7,7 +7,8 @@ namespace DALROZA
     /// <summary>
     /// PPIスコープ (View›PPI Scope)
     /// レーダーを下辺の中央に置き、目標を距離と角度の位置に点で描く。
-    /// 外周は表示レンジ (rangeDist[rangesel])、角度は ppiAnglex 倍に広げて描く
+    /// 外周は表示レンジ (rangeDist[rangesel])、角度は ppiAnglex 倍に広げて描く。
+    /// 目標はターゲットリストと同じ数 (targetNum / targetNumFsk) まで
     /// </summary>
     public partial class FormPpi : Form
     {
@@ -63,7 +64,7 @@ namespace DALROZA
 
         private float ppiRadius()
         {
-            return Math.Max(1, Math.Min(pictureBox1.Width / 2, pictureBox1.Height) - margin * 2);
+            return Math.Max(1, Math.Min(pictureBox1.Width / 2 - margin, pictureBox1.Height - margin * 2));
         }
 
         /// <summary>
@@ -101,9 +102,10 @@ namespace DALROZA
                         g.DrawLine(pen, o, ppiPoint(rangeMax, deg));
                     }
                 }
-                // 目標
+                // 目標 (ターゲットリストと同じ数まで)
+                int targetNum = (setparam.radarMode == 1) ? setparam.targetNumFsk : setparam.targetNum;
                 double[] v;
-                for (int i = 0; (v = FormRange.targetValue(radarProc, setparam, i)) != null; i++)
+                for (int i = 0; i < targetNum && (v = FormRange.targetValue(radarProc, setparam, i)) != null; i++)
                 {
                     PointF p = ppiPoint(v[0], v[2]);
                     g.FillEllipse(Brushes.Yellow, p.X - 4, p.Y - 4, 8, 8);

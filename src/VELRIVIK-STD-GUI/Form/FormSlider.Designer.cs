@@ -86,7 +86,6 @@ namespace DALROZA
             this.numericUpDownPos.Name = "numericUpDownPos";
             this.numericUpDownPos.Size = new System.Drawing.Size(80, 21);
             this.numericUpDownPos.TabIndex = 1;
-            this.numericUpDownPos.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numericUpDownPos.Value = new decimal(new int[] { 100, 0, 0, 0 });
             // 
             // label1

@@ -150,7 +150,7 @@ namespace DALROZA
 
             int hei = myPanel.Height;
             hei /= n;
-            for (int i = 0; i < n; i++)
+            for (int i = 0; i < ucList.Count; i++)
             {
                 ucList[i].Height = hei;
             }
