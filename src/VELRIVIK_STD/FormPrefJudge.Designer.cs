@@ -1,0 +1,71 @@
+namespace DALROZA
+{
+    partial class FormPrefJudge
+    {
+        /// <summary>
+        /// 必要なデザイナー変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        private void InitializeComponent()
+        {
+            this.groupBoxJudge = new System.Windows.Forms.GroupBox();
+            this.buttonClose = new System.Windows.Forms.Button();
+            this.colorDialog1 = new System.Windows.Forms.ColorDialog();
+            this.groupBoxJudge.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBoxJudge
+            // 
+            this.groupBoxJudge.ForeColor = System.Drawing.Color.Navy;
+            this.groupBoxJudge.Location = new System.Drawing.Point(8, 8);
+            this.groupBoxJudge.Name = "groupBoxJudge";
+            this.groupBoxJudge.Size = new System.Drawing.Size(468, 190);
+            this.groupBoxJudge.Text = "Judge";
+            // 
+            // buttonClose
+            // 
+            this.buttonClose.Location = new System.Drawing.Point(401, 206);
+            this.buttonClose.Name = "buttonClose";
+            this.buttonClose.Size = new System.Drawing.Size(75, 24);
+            this.buttonClose.Text = "Close";
+            this.buttonClose.UseVisualStyleBackColor = true;
+            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
+            // 
+            // FormPrefJudge
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.ActiveCaption;
+            this.ClientSize = new System.Drawing.Size(484, 238);
+            this.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Name = "FormPrefJudge";
+            this.Text = "Preference - Judge";
+            this.Controls.Add(this.buttonClose);
+            this.Controls.Add(this.groupBoxJudge);
+            this.Load += new System.EventHandler(this.FormPrefJudge_Load);
+            this.groupBoxJudge.ResumeLayout(false);
+            this.groupBoxJudge.PerformLayout();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBoxJudge;
+        private System.Windows.Forms.Button buttonClose;
+        private System.Windows.Forms.ColorDialog colorDialog1;
+    }
+}
