@@ -49,11 +49,6 @@ namespace DALROZA
             numericUpDownMax = new NumericUpDown[num];
             numericUpDownLevel = new NumericUpDown[num];
             buttonColor = new Button[num];
-            addLabel("Name", 56);
-            addLabel("Min [m]", 150);
-            addLabel("Max [m]", 224);
-            addLabel("Level", 298);
-            addLabel("Color", 372);
             for (int i = 0; i < num; i++)
             {
                 int y = 40 + i * 28;
@@ -89,15 +84,6 @@ namespace DALROZA
                 groupBoxJudge.Controls.Add(buttonColor[i]);
             }
             isLoadEnd = true;
-        }
-
-        private void addLabel(string text, int x)
-        {
-            Label label = new Label();
-            label.Text = text;
-            label.Location = new Point(x, 18);
-            label.Size = new Size(72, 18);
-            groupBoxJudge.Controls.Add(label);
         }
 
         private NumericUpDown addNud(string name, int x, int y, int max, int decimalPlaces, ref double val)

@@ -75,7 +75,7 @@ namespace DALROZA
 			this.numericUpDownInterval.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
 			this.numericUpDownInterval.Name = "numericUpDownInterval";
 			this.numericUpDownInterval.Size = new System.Drawing.Size(90, 21);
-			this.numericUpDownInterval.ValueChanged += new System.EventHandler(this.numericUpDownInterval_ValueChanged);
+			this.numericUpDownInterval.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
 			// labelDataNum
 			// 
@@ -91,7 +91,7 @@ namespace DALROZA
 			this.numericUpDownDataNum.Maximum = new decimal(new int[] { 9, 0, 0, 0 });
 			this.numericUpDownDataNum.Name = "numericUpDownDataNum";
 			this.numericUpDownDataNum.Size = new System.Drawing.Size(90, 21);
-			this.numericUpDownDataNum.ValueChanged += new System.EventHandler(this.numericUpDownDataNum_ValueChanged);
+			this.numericUpDownDataNum.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
 			// labelGain
 			// 
@@ -107,7 +107,7 @@ namespace DALROZA
 			this.numericUpDownGain.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
 			this.numericUpDownGain.Name = "numericUpDownGain";
 			this.numericUpDownGain.Size = new System.Drawing.Size(90, 21);
-			this.numericUpDownGain.ValueChanged += new System.EventHandler(this.numericUpDownGain_ValueChanged);
+			this.numericUpDownGain.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
 			// labelLSide
 			// 
@@ -123,7 +123,7 @@ namespace DALROZA
 			this.numericUpDownLSide.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
 			this.numericUpDownLSide.Name = "numericUpDownLSide";
 			this.numericUpDownLSide.Size = new System.Drawing.Size(90, 21);
-			this.numericUpDownLSide.ValueChanged += new System.EventHandler(this.numericUpDownLSide_ValueChanged);
+			this.numericUpDownLSide.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
 			// labelHSide
 			// 
@@ -139,7 +139,7 @@ namespace DALROZA
 			this.numericUpDownHSide.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
 			this.numericUpDownHSide.Name = "numericUpDownHSide";
 			this.numericUpDownHSide.Size = new System.Drawing.Size(90, 21);
-			this.numericUpDownHSide.ValueChanged += new System.EventHandler(this.numericUpDownHSide_ValueChanged);
+			this.numericUpDownHSide.ValueChanged += new System.EventHandler(this.numericUpDown_ValueChanged);
 			// 
 			// buttonClose
 			// 

@@ -44,44 +44,17 @@ namespace DALROZA
 			isLoadEnd = true;
 		}
 
-		private void numericUpDownInterval_ValueChanged(object sender, EventArgs e)
+		private void numericUpDown_ValueChanged(object sender, EventArgs e)
 		{
-			if (isLoadEnd)
+			if (!isLoadEnd)
 			{
-				setparam.velrivik4005BattIntervalSel = (int)numericUpDownInterval.Value;
+				return;
 			}
-		}
-
-		private void numericUpDownDataNum_ValueChanged(object sender, EventArgs e)
-		{
-			if (isLoadEnd)
-			{
-				setparam.velrivik4005BattDataNumSel = (int)numericUpDownDataNum.Value;
-			}
-		}
-
-		private void numericUpDownGain_ValueChanged(object sender, EventArgs e)
-		{
-			if (isLoadEnd)
-			{
-				setparam.velrivik4005BattGain = (int)numericUpDownGain.Value;
-			}
-		}
-
-		private void numericUpDownLSide_ValueChanged(object sender, EventArgs e)
-		{
-			if (isLoadEnd)
-			{
-				setparam.velrivik4005BattLSide = (int)numericUpDownLSide.Value;
-			}
-		}
-
-		private void numericUpDownHSide_ValueChanged(object sender, EventArgs e)
-		{
-			if (isLoadEnd)
-			{
-				setparam.velrivik4005BattHSide = (int)numericUpDownHSide.Value;
-			}
+			setparam.velrivik4005BattIntervalSel = (int)numericUpDownInterval.Value;
+			setparam.velrivik4005BattDataNumSel = (int)numericUpDownDataNum.Value;
+			setparam.velrivik4005BattGain = (int)numericUpDownGain.Value;
+			setparam.velrivik4005BattLSide = (int)numericUpDownLSide.Value;
+			setparam.velrivik4005BattHSide = (int)numericUpDownHSide.Value;
 		}
 
 		private void buttonClose_Click(object sender, EventArgs e)

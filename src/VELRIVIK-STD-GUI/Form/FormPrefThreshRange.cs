@@ -58,9 +58,6 @@ namespace DALROZA
 			numericUpDownRangeL = new NumericUpDown[num];
 			numericUpDownRangeH = new NumericUpDown[num];
 			numericUpDownLevel = new NumericUpDown[num];
-			addLabel("From [m]", 70);
-			addLabel("To [m]", 150);
-			addLabel("Level", 230);
 			for (int i = 0; i < num; i++)
 			{
 				int y = 40 + i * 27;
@@ -77,15 +74,6 @@ namespace DALROZA
 				groupBoxThresh.Controls.Add(checkBoxEnable[i]);
 			}
 			isLoadEnd = true;
-		}
-
-		private void addLabel(string text, int x)
-		{
-			Label label = new Label();
-			label.Text = text;
-			label.Location = new Point(x, 18);
-			label.Size = new Size(72, 18);
-			groupBoxThresh.Controls.Add(label);
 		}
 
 		private NumericUpDown addNud(string name, int x, int y, int max, ref int val)
