@@ -193,7 +193,7 @@ namespace DALROZA
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem windowToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem iFToolStripMenuItem;
-        private System.Windows.Forms.Panel panelPtm2;
+        private System.Windows.Forms.Panel panelAlvoria2;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.ToolStripMenuItem spectrumDiffToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem differencialToolStripMenuItem;
@@ -251,9 +251,9 @@ namespace DALROZA
         private System.Windows.Forms.ToolStripMenuItem x20ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem x50ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem x100ToolStripMenuItem;
-        private System.Windows.Forms.Panel panelPtm;
-        private System.Windows.Forms.Label labelPtm2;
-        private System.Windows.Forms.Label labelPtm;
+        private System.Windows.Forms.Panel panelAlvoria;
+        private System.Windows.Forms.Label labelAlvoria2;
+        private System.Windows.Forms.Label labelAlvoria;
         private System.Windows.Forms.Panel panel28;
         private System.Windows.Forms.Panel panelBtnRec;
         private System.Windows.Forms.Panel panelBtnView;

@@ -1053,6 +1053,7 @@ namespace DALROZA
             initSerialComm();
             setparam.radarMode = 0;
             setparam.reqFskStart = false;
+            openStartWindow();
             Screen myScreen = Screen.FromControl(this);
             if ((ModifierKeys & Keys.Control) == Keys.Control)
             {

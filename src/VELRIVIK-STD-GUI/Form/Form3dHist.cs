@@ -306,7 +306,7 @@ namespace DALROZA
 
             double yMin, yMax;
             yRange(out yMin, out yMax);
-            int[] rowBin = (myNum == 0) ? rowBins(h, yMin, yMax) : null;
+            int[] rowBin = null;
             for (int x = 0; x < w; x++)
             {
                 int pos = posAt(x, w);
@@ -317,6 +317,8 @@ namespace DALROZA
                 }
                 if (myNum == 0)
                 {
+                    // 距離目盛はデータがあるときにだけ決まる
+                    rowBin = rowBin ?? rowBins(h, yMin, yMax);
                     for (int y = 0; y < h; y++)
                     {
                         pix[y * w + x] = colour(colorMap.getColour(col[rowBin[y]], 0, setparam.hist3dYMax));

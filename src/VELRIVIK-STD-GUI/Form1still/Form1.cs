@@ -244,7 +244,7 @@ namespace DALROZA
         {
             setparamOrg.isLogoEnable = b;
             setparam.isLogoEnable = b;
-            panelPtm.Visible = b;
+            panelAlvoria.Visible = b;
             writeInitOrg();
 
         }

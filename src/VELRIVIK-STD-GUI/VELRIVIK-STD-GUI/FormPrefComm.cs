@@ -411,7 +411,7 @@ namespace DALROZA
 
             if (portList.Length > 0)
             {
-                this.setparam.iComNum = int.Parse(portList[0].ToString().Substring(3, portList[0].ToString().Length - 3));
+                this.setparam.iComNum = int.Parse(System.Text.RegularExpressions.Regex.Match(portList[0], @"\d+$").Value);
             }
             return (num);
         }
