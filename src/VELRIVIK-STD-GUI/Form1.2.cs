@@ -803,7 +803,7 @@ namespace DALROZA
 			{
 				string text = openFileDialog.FileName;
 				string text2 = System.IO.Path.GetFileName(text).Replace("2fcw_", "fsk_if_");
-				text = System.IO.Path.GetDirectoryName(text) + "\\" + text2;
+				text = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(text), text2);
 				setparam.sPbFileName = text;
 				textBoxDataFileName.Text = text;
 				setpbMaxPos();

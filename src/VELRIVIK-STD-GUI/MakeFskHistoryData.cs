@@ -81,6 +81,7 @@ namespace DALROZA
         {
             List<FskTarget[]> list = new List<FskTarget[]>();
             int thresh = setparam.tbThresh;
+            int pbCount = serialComm.PbCount;
             setparam.tbThresh = 0;
             try
             {
@@ -104,6 +105,7 @@ namespace DALROZA
             finally
             {
                 setparam.tbThresh = thresh;
+                serialComm.PbCount = pbCount;
             }
             fskHistlist = list;
             checkThresh();
