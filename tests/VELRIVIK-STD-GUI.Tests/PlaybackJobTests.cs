@@ -20,11 +20,7 @@ namespace DALROZA.Tests
             string dir = TestUtil.NewDir();
             var radar = new TestRadar(button == "buttonViewerFsk" ? 1 : 0);
             string log = TestLog.Write(radar, Path.Combine(dir, "log.bin"), radar.Setparam.radarMode == 0 ? 0 : 768, frames);
-            // 前のテストの MDI でない窓 (Form1 を閉じても残る) を閉じておく
-            foreach (Form left in Application.OpenForms.Cast<Form>().ToList())
-            {
-                left.Close();
-            }
+            closeAll();
             Form1 f = TestApp.Start(dir, button);
             foreach (string item in views)
             {
@@ -33,6 +29,17 @@ namespace DALROZA.Tests
             open(f, log);
             serialComm = field<SerialComm>(f, "serialComm");
             return f;
+        }
+
+        /// <summary>
+        /// Form1 と、Form1 を閉じても残る MDI でない窓を閉じる
+        /// </summary>
+        private static void closeAll()
+        {
+            foreach (Form left in Application.OpenForms.Cast<Form>().Where(w => !w.IsDisposed).ToList())
+            {
+                left.Close();
+            }
         }
 
         /// <summary>
@@ -196,7 +203,7 @@ namespace DALROZA.Tests
             Assert.Equal(stopped, frames);
             Assert.True(pos.Value > paused && pos.Value < 10, "stopped at " + pos.Value);
             Assert.False(serialComm.Is_pb || TestUtil.Find<Button>(f, "buttonStop").Enabled);
-            f.Close();
+            closeAll();
         }
 
         [Fact]
@@ -226,7 +233,7 @@ namespace DALROZA.Tests
             Assert.Equal(new[] { "8/1280", "8", "8", "8.00/1280/-0.10", "1280", "8.00", "Range5", "2.00", "8.00/1280/-0.10", "800.0 cm", "9/9/9" }, shown);
             Assert.InRange(highest(view<FormIf>()).YValues[0], 900, 1100);
             Assert.NotEqual(pictures, new[] { picture(view<FormPpi>()), picture(view<Form3dHist>()) });
-            f.Close();
+            closeAll();
         }
 
         [Fact]
@@ -252,7 +259,7 @@ namespace DALROZA.Tests
                 string.Join("/", views<FormHistFsk>().Select(posLine)),
             };
             Assert.Equal(new[] { "80", "5.25/3.18/26.40/←", "3.18/512012/5.25", "28.05/Approaching", "6.00001/6.00001/6.00001/6.00001" }, shown);
-            f.Close();
+            closeAll();
         }
 
         [Fact]
@@ -305,7 +312,7 @@ namespace DALROZA.Tests
             TestUtil.Find<NumericUpDown>(f, "numericUpDownAngle").Value = 10;
             Assert.Equal(10, TestUtil.Find<Chart>(views<FormHistFmcw>().Single(), "chart1").ChartAreas[0].AxisY.Maximum);
             Assert.NotEqual(ppi, picture(view<FormPpi>()));
-            f.Close();
+            closeAll();
         }
 
         [Fact]
@@ -329,7 +336,7 @@ namespace DALROZA.Tests
                 click(f, "buttonRf");
                 Assert.Equal(new object[] { 0, false, true }, new object[] { frames, serialComm.Is_pb, TestUtil.Find<Button>(f, "buttonPb").Visible });
             }
-            f.Close();
+            closeAll();
         }
     }
 }
