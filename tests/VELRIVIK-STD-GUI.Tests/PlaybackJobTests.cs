@@ -51,6 +51,34 @@ namespace DALROZA.Tests
             typeof(Form1).GetMethod("setpbMaxPos", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
         }
 
+        /// <summary>
+        /// IF Raw ログ: 1 レコード 4100 バイト (0x01 0xb4 | Q1, I1, Q2, I2 各 512 語 | 0x03)、距離ビン bin の目標1つ
+        /// </summary>
+        private static string ifRawLog(string path, params int[] bins)
+        {
+            using (var fs = File.Create(path))
+            {
+                foreach (int bin in bins)
+                {
+                    byte[] r = new byte[4100];
+                    r[0] = 1;
+                    r[1] = 0xb4;
+                    r[4099] = 3;
+                    for (int ch = 0; ch < 4; ch++)
+                    {
+                        for (int n = 0; n < 512; n++)
+                        {
+                            short v = (short)Math.Round(1000 * Math.Cos(2 * Math.PI * bin * n / 1024 - (ch % 2 == 0 ? Math.PI / 2 : 0)));
+                            r[2 + ch * 1024 + n * 2] = (byte)(v >> 8);
+                            r[3 + ch * 1024 + n * 2] = (byte)v;
+                        }
+                    }
+                    fs.Write(r, 0, r.Length);
+                }
+            }
+            return path;
+        }
+
         private static Form1 startFmcw(out SerialComm serialComm, params string[] views)
         {
             return start("buttonViewerFmcw", views, out serialComm, Enumerable.Range(0, 8).Select(i => TestLog.FmcwFrame(20 + 2 * i, 1280, 0.5 - 0.1 * i, 1000)).ToArray());
@@ -312,6 +340,16 @@ namespace DALROZA.Tests
             TestUtil.Find<NumericUpDown>(f, "numericUpDownAngle").Value = 10;
             Assert.Equal(10, TestUtil.Find<Chart>(views<FormHistFmcw>().Single(), "chart1").ChartAreas[0].AxisY.Maximum);
             Assert.NotEqual(ppi, picture(view<FormPpi>()));
+
+            closeAll();
+
+            // データ種別 Raw (その枠は隠れている) で、新しく始めた Viewer に IF Raw ログを開く: 位置 1 は 6.0 m
+            string dir = TestUtil.NewDir();
+            f = TestApp.Start(dir, "buttonViewerFmcw");
+            TestUtil.Find<RadioButton>(f, "radioButtonDataTypeRaw").Checked = true;
+            open(f, ifRawLog(Path.Combine(dir, "log.ifraw"), 20, 24));
+            scroll(TestUtil.Find<TrackBar>(f, "trackBarPos"), 1);
+            Assert.Equal(6, highest(view<FormSpec>()).XValue);
             closeAll();
         }
 
