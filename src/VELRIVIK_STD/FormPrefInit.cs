@@ -114,7 +114,7 @@ namespace DALROZA
                 // なければ書き込みファイル保存しておく！ダイアログは表示しない。
                 // ディレクトリ（SaveFile フォルダ）が無い場合には事前に生成作っておく。
 
-                string dir = Path.GetDirectoryName(setparamOrg.sInitFileName);
+                string dir = Path.GetDirectoryName(Path.GetFullPath(setparamOrg.sInitFileName));
                 if (!Directory.Exists(dir))
                 {
                     Directory.CreateDirectory(dir);
