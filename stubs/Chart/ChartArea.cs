@@ -7,9 +7,8 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public class ChartArea
+    public class ChartArea : ChartElement
     {
-        internal Chart chart;
         private string name = "";
         private Color backColor = Color.Empty;
 

@@ -38,16 +38,23 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    public class ChartAreaCollection : ChartElementCollection<ChartArea>
+    /// <summary>グラフに属する要素 (領域, 系列, 凡例, タイトル)</summary>
+    public abstract class ChartElement
+    {
+        internal Chart chart;
+    }
+
+    /// <summary>グラフに属する要素の集まり: 加えた要素をグラフに結び付け, 変更で再描画する</summary>
+    public abstract class ChartOwnedCollection<T> : ChartElementCollection<T> where T : ChartElement
     {
         private readonly Chart chart;
 
-        internal ChartAreaCollection(Chart chart)
+        internal ChartOwnedCollection(Chart chart)
         {
             this.chart = chart;
         }
 
-        internal override void Attach(ChartArea item)
+        internal override void Attach(T item)
         {
             item.chart = chart;
         }
@@ -58,63 +65,31 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    public class SeriesCollection : ChartElementCollection<Series>
+    public class ChartAreaCollection : ChartOwnedCollection<ChartArea>
     {
-        private readonly Chart chart;
-
-        internal SeriesCollection(Chart chart)
+        internal ChartAreaCollection(Chart chart) : base(chart)
         {
-            this.chart = chart;
-        }
-
-        internal override void Attach(Series item)
-        {
-            item.chart = chart;
-        }
-
-        internal override void Changed()
-        {
-            chart.ElementChanged();
         }
     }
 
-    public class LegendCollection : ChartElementCollection<Legend>
+    public class SeriesCollection : ChartOwnedCollection<Series>
     {
-        private readonly Chart chart;
-
-        internal LegendCollection(Chart chart)
+        internal SeriesCollection(Chart chart) : base(chart)
         {
-            this.chart = chart;
-        }
-
-        internal override void Attach(Legend item)
-        {
-            item.chart = chart;
-        }
-
-        internal override void Changed()
-        {
-            chart.ElementChanged();
         }
     }
 
-    public class TitleCollection : ChartElementCollection<Title>
+    public class LegendCollection : ChartOwnedCollection<Legend>
     {
-        private readonly Chart chart;
-
-        internal TitleCollection(Chart chart)
+        internal LegendCollection(Chart chart) : base(chart)
         {
-            this.chart = chart;
         }
+    }
 
-        internal override void Attach(Title item)
+    public class TitleCollection : ChartOwnedCollection<Title>
+    {
+        internal TitleCollection(Chart chart) : base(chart)
         {
-            item.chart = chart;
-        }
-
-        internal override void Changed()
-        {
-            chart.ElementChanged();
         }
     }
 }

@@ -6,9 +6,8 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public class Legend
+    public class Legend : ChartElement
     {
-        internal Chart chart;
         private string name = "";
         private bool enabled = true;
 
@@ -24,9 +23,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    public class Title
+    public class Title : ChartElement
     {
-        internal Chart chart;
         private string name = "";
         private string text = "";
         private Color foreColor = Color.Black;

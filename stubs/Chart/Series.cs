@@ -7,9 +7,8 @@ using System.Drawing;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public class Series
+    public class Series : ChartElement
     {
-        internal Chart chart;
         private string name = "";
         private string chartArea = "";
         private string legend = "";
