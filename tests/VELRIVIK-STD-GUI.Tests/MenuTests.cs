@@ -72,7 +72,7 @@ namespace DALROZA.Tests
         [InlineData("buttonViewerFsk", "targetListFSKToolStripMenuItem", typeof(FormTargetFsk), null, true)]
         public void EachMenuItemAndLabelOpensItsWindow(string start, string item, Type window, string shows, bool data)
         {
-            closeAll();
+            TestUtil.CloseAll();
             string dir = TestUtil.NewDir();
             bool fsk = start.EndsWith("Fsk");
             string log = TestLog.Write(new TestRadar(fsk ? 1 : 0), Path.Combine(dir, "log.bin"), fsk ? 768 : 0,
@@ -109,14 +109,12 @@ namespace DALROZA.Tests
             {
                 // ファイルダイアログで選んだ後 (button4_Click) と同じに開き、位置バーを1つ進める
                 string empty = drawn(opened);
-                ((Setparam)typeof(Form1).GetField("setparam", Any).GetValue(f)).sPbFileName = log;
-                typeof(Form1).GetMethod("setpbMaxPos", Any).Invoke(f, null);
+                TestUtil.OpenLog(f, log);
                 TrackBar bar = TestUtil.Find<TrackBar>(f, "trackBarPos");
-                bar.Value = bar.Minimum + 1;
-                typeof(TrackBar).GetMethod("OnScroll", Any).Invoke(bar, new object[] { EventArgs.Empty });
+                TestUtil.Scroll(bar, bar.Minimum + 1);
                 Assert.NotEqual(empty, drawn(opened));
             }
-            closeAll();
+            TestUtil.CloseAll();
         }
 
         [Theory]
@@ -124,11 +122,11 @@ namespace DALROZA.Tests
         [InlineData("buttonViewerFsk")]
         public void TheViewsOpenAtTheCloseReopenAtTheNextStart(string start)
         {
-            closeAll();
+            TestUtil.CloseAll();
             string dir = TestUtil.NewDir();
             Form1 f = TestApp.Start(dir, start);
             // その方式で見える View の項目 (PortOut の窓は FM-CW で閉じたときの状態を FSK で開き直すので除く)
-            ToolStripMenuItem view = items(f.Controls.OfType<MenuStrip>().Single().Items).Single(m => m.Name == "windowToolStripMenuItem");
+            ToolStripMenuItem view = TestUtil.MenuItems(f.Controls.OfType<MenuStrip>().Single().Items).Single(m => m.Name == "windowToolStripMenuItem");
             Func<ToolStripItemCollection, IEnumerable<ToolStripMenuItem>> shown = null;
             shown = menu => menu.OfType<ToolStripMenuItem>().Where(m => m.Available && m.Name != "portOutToolStripMenuItem")
                 .SelectMany(m => m.DropDownItems.Count == 0 ? new[] { m } : shown(m.DropDownItems));
@@ -139,10 +137,10 @@ namespace DALROZA.Tests
             string[] open = windows();
             Assert.True(open.Length > 12, string.Join(", ", open));
             f.Close();
-            closeAll();
+            TestUtil.CloseAll();
             TestApp.Start(dir, start);
             Assert.Equal(open, windows());
-            closeAll();
+            TestUtil.CloseAll();
         }
 
         private static string[] windows()
@@ -150,20 +148,12 @@ namespace DALROZA.Tests
             return Application.OpenForms.Cast<Form>().Where(w => !(w is Form1)).Select(w => w.GetType().Name + " " + w.Text).OrderBy(w => w).ToArray();
         }
 
-        private static void closeAll()
-        {
-            foreach (Form w in Application.OpenForms.Cast<Form>().ToList())
-            {
-                w.Close();
-            }
-        }
-
         /// <summary>
         /// メニュー項目は PerformClick、ラベルは Form1 の上のその名前のものをクリック
         /// </summary>
         private static void click(Form1 f, string name)
         {
-            ToolStripMenuItem menu = items(f.Controls.OfType<MenuStrip>().Single().Items).SingleOrDefault(m => m.Name == name);
+            ToolStripMenuItem menu = TestUtil.MenuItems(f.Controls.OfType<MenuStrip>().Single().Items).SingleOrDefault(m => m.Name == name);
             if (menu != null)
             {
                 menu.PerformClick();
@@ -171,11 +161,6 @@ namespace DALROZA.Tests
             }
             Control label = f.Controls.Find(name, true).Single(c => c.FindForm() == f);
             typeof(Control).GetMethod("OnClick", Any).Invoke(label, new object[] { EventArgs.Empty });
-        }
-
-        private static IEnumerable<ToolStripMenuItem> items(ToolStripItemCollection menu)
-        {
-            return menu.OfType<ToolStripMenuItem>().SelectMany(m => items(m.DropDownItems).Prepend(m));
         }
 
         private static IEnumerable<string> texts(Control c)

@@ -20,35 +20,15 @@ namespace DALROZA.Tests
             string dir = TestUtil.NewDir();
             var radar = new TestRadar(button == "buttonViewerFsk" ? 1 : 0);
             string log = TestLog.Write(radar, Path.Combine(dir, "log.bin"), radar.Setparam.radarMode == 0 ? 0 : 768, frames);
-            closeAll();
+            TestUtil.CloseAll();
             Form1 f = TestApp.Start(dir, button);
             foreach (string item in views)
             {
-                items(TestUtil.Find<MenuStrip>(f, "menuStrip1").Items).Single(m => m.Name == item).PerformClick();
+                TestUtil.MenuItems(TestUtil.Find<MenuStrip>(f, "menuStrip1").Items).Single(m => m.Name == item).PerformClick();
             }
-            open(f, log);
-            serialComm = field<SerialComm>(f, "serialComm");
+            TestUtil.OpenLog(f, log);
+            serialComm = TestUtil.Field<SerialComm>(f, "serialComm");
             return f;
-        }
-
-        /// <summary>
-        /// Form1 と、Form1 を閉じても残る MDI でない窓を閉じる
-        /// </summary>
-        private static void closeAll()
-        {
-            foreach (Form left in Application.OpenForms.Cast<Form>().Where(w => !w.IsDisposed).ToList())
-            {
-                left.Close();
-            }
-        }
-
-        /// <summary>
-        /// ファイルダイアログの代わりに、ダイアログが設定するファイル名を入れて同じ処理を呼ぶ
-        /// </summary>
-        private static void open(Form1 f, string log)
-        {
-            field<Setparam>(f, "setparam").sPbFileName = log;
-            typeof(Form1).GetMethod("setpbMaxPos", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
         }
 
         /// <summary>
@@ -84,16 +64,6 @@ namespace DALROZA.Tests
             return start("buttonViewerFmcw", views, out serialComm, Enumerable.Range(0, 8).Select(i => TestLog.FmcwFrame(20 + 2 * i, 1280, 0.5 - 0.1 * i, 1000)).ToArray());
         }
 
-        private static IEnumerable<ToolStripMenuItem> items(ToolStripItemCollection menu)
-        {
-            return menu.OfType<ToolStripMenuItem>().SelectMany(m => new[] { m }.Concat(items(m.DropDownItems)));
-        }
-
-        private static T field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         /// <summary>
         /// 再生スレッドは Invoke で Form1 を呼ぶので、終わるまでメッセージを回す (最長 10 秒)
         /// </summary>
@@ -113,12 +83,6 @@ namespace DALROZA.Tests
             Button pb = TestUtil.Find<Button>(f, "buttonPb");
             pb.PerformClick();
             pump(() => pb.Visible);
-        }
-
-        private static void scroll(TrackBar bar, int value)
-        {
-            bar.Value = value;
-            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { EventArgs.Empty });
         }
 
         private static void click(Form f, string button)
@@ -199,7 +163,7 @@ namespace DALROZA.Tests
             Assert.Equal(new object[] { 8, "7.50" }, new object[] { pos.Value, range() });
             click(f, "buttonFf");
             Assert.Equal(new object[] { 9, "8.00" }, new object[] { pos.Value, range() });
-            scroll(pos, 5);
+            TestUtil.Scroll(pos, 5);
             Assert.Equal("6.00", range());
 
             // x2: 位置 5 から 7, 9 を表示して終わる
@@ -231,7 +195,7 @@ namespace DALROZA.Tests
             Assert.Equal(stopped, frames);
             Assert.True(pos.Value > paused && pos.Value < 10, "stopped at " + pos.Value);
             Assert.False(serialComm.Is_pb || TestUtil.Find<Button>(f, "buttonStop").Enabled);
-            closeAll();
+            TestUtil.CloseAll();
         }
 
         [Fact]
@@ -241,7 +205,7 @@ namespace DALROZA.Tests
                 "iFToolStripMenuItem", "histry2ToolStripMenuItem", "historyFMCWRangeToolStripMenuItem", "historyFMCWAngleToolStripMenuItem",
                 "judgeToolStripMenuItem", "levelToolStripMenuItem", "rangeToolStripMenuItem", "targetListToolStripMenuItem", "historyToolStripMenuItem",
                 "iNFOToolStripMenuItem", "sliderToolStripMenuItem", "toolStripMenuItem1", "pPIScopeToolStripMenuItem");
-            field<Setparam>(f, "setparam").judgeRangeMax[4] = 9;
+            TestUtil.Field<Setparam>(f, "setparam").judgeRangeMax[4] = 9;
             play(f);
             long[] pictures = { picture(view<FormPpi>()), picture(view<Form3dHist>()) };
             click(f, "buttonRf");
@@ -261,7 +225,7 @@ namespace DALROZA.Tests
             Assert.Equal(new[] { "8/1280", "8", "8", "8.00/1280/-0.10", "1280", "8.00", "Range5", "2.00", "8.00/1280/-0.10", "800.0 cm", "9/9/9" }, shown);
             Assert.InRange(highest(view<FormIf>()).YValues[0], 900, 1100);
             Assert.NotEqual(pictures, new[] { picture(view<FormPpi>()), picture(view<Form3dHist>()) });
-            closeAll();
+            TestUtil.CloseAll();
         }
 
         [Fact]
@@ -287,7 +251,7 @@ namespace DALROZA.Tests
                 string.Join("/", views<FormHistFsk>().Select(posLine)),
             };
             Assert.Equal(new[] { "80", "5.25/3.18/26.40/←", "3.18/512012/5.25", "28.05/Approaching", "6.00001/6.00001/6.00001/6.00001" }, shown);
-            closeAll();
+            TestUtil.CloseAll();
         }
 
         [Fact]
@@ -295,7 +259,7 @@ namespace DALROZA.Tests
         {
             Form1 f = startFmcw(out _, "spectrumToolStripMenuItem", "targetListToolStripMenuItem", "historyFMCWAngleToolStripMenuItem", "pPIScopeToolStripMenuItem");
             // ピークホールドなし (判定エリア1 無効): 消えたピークはすぐリストから消える
-            field<Setparam>(f, "setparam").judgeEnable[0] = false;
+            TestUtil.Field<Setparam>(f, "setparam").judgeEnable[0] = false;
             TrackBar pos = TestUtil.Find<TrackBar>(f, "trackBarPos");
             FormSpec spec = view<FormSpec>();
             Chart chart = TestUtil.Find<Chart>(spec, "chart1");
@@ -303,7 +267,7 @@ namespace DALROZA.Tests
             Func<Action, string> after = change =>
             {
                 change();
-                scroll(pos, 3);
+                TestUtil.Scroll(pos, 3);
                 return highest(spec).YValues[0].ToString("0") + " " + chart.ChartAreas[0].AxisX.Maximum + " " + row1(view<FormTarget>(), "labelRange") + "/" + row1(view<FormTarget>(), "labelLevel");
             };
             Func<string, TrackBar> bar = name => TestUtil.Find<TrackBar>(f, name);
@@ -313,11 +277,11 @@ namespace DALROZA.Tests
             Assert.Equal("1280 20 5.00/1280", after(() => TestUtil.Find<RadioButton>(f, "radioButtonRange3").Checked = true));
             Assert.Equal("1280 5 ---/---", after(() => TestUtil.Find<RadioButton>(f, "radioButtonRange1").Checked = true));
             TestUtil.Find<RadioButton>(f, "radioButtonRange2").Checked = true;
-            Assert.Equal("2560 10 5.00/2560", after(() => scroll(bar("trackBarGain"), 20)));
+            Assert.Equal("2560 10 5.00/2560", after(() => TestUtil.Scroll(bar("trackBarGain"), 20)));
             Assert.Equal("x2.0", label(f, "labelGain"));
-            scroll(bar("trackBarGain"), 10);
-            Assert.Equal("0 10 ---/---", after(() => scroll(bar("trackBarThresh"), 1500)));
-            scroll(bar("trackBarThresh"), 0);
+            TestUtil.Scroll(bar("trackBarGain"), 10);
+            Assert.Equal("0 10 ---/---", after(() => TestUtil.Scroll(bar("trackBarThresh"), 1500)));
+            TestUtil.Scroll(bar("trackBarThresh"), 0);
             Assert.Equal("1280 10 ---/---", after(() => { box("checkBoxLSide").Checked = true; TestUtil.Find<NumericUpDown>(f, "numericUpDownLSide").Value = 6; }));
             Assert.Equal("1280 10 ---/---", after(() => { box("checkBoxLSide").Checked = false; box("checkBoxHSide").Checked = true; TestUtil.Find<NumericUpDown>(f, "numericUpDownHSide").Value = 4; }));
             box("checkBoxHSide").Checked = false;
@@ -326,12 +290,12 @@ namespace DALROZA.Tests
             Assert.Equal("2500 10 5.00/2500", after(() => box("checkBoxNorm").Checked = true));
             box("checkBoxNorm").Checked = false;
             // 動きの検出: 同じデータの読み直しでは差が減っていく (差分の積算と減衰)
-            Assert.Equal("1280 10 5.00/212", after(() => { TestUtil.Find<RadioButton>(f, "radioButtonPeakMotion").Checked = true; scroll(pos, 3); }));
+            Assert.Equal("1280 10 5.00/212", after(() => { TestUtil.Find<RadioButton>(f, "radioButtonPeakMotion").Checked = true; TestUtil.Scroll(pos, 3); }));
             TestUtil.Find<RadioButton>(f, "radioButtonPeakAmp").Checked = true;
 
             // 移動平均 2: 位置 3 (5.0 m) と 4 (5.5 m) の平均で、山はどちらも半分
             TestUtil.Find<ComboBox>(f, "comboBoxMoving").SelectedIndex = 1;
-            scroll(pos, 3);
+            TestUtil.Scroll(pos, 3);
             click(f, "buttonFf");
             Assert.Equal("4.75:320 5:640 5.25:640 5.5:640 5.75:320", string.Join(" ", chart.Series[0].Points.Where(p => p.YValues[0] > 100).Select(p => p.XValue + ":" + p.YValues[0])));
 
@@ -341,16 +305,16 @@ namespace DALROZA.Tests
             Assert.Equal(10, TestUtil.Find<Chart>(views<FormHistFmcw>().Single(), "chart1").ChartAreas[0].AxisY.Maximum);
             Assert.NotEqual(ppi, picture(view<FormPpi>()));
 
-            closeAll();
+            TestUtil.CloseAll();
 
             // データ種別 Raw (その枠は隠れている) で、新しく始めた Viewer に IF Raw ログを開く: 位置 1 は 6.0 m
             string dir = TestUtil.NewDir();
             f = TestApp.Start(dir, "buttonViewerFmcw");
             TestUtil.Find<RadioButton>(f, "radioButtonDataTypeRaw").Checked = true;
-            open(f, ifRawLog(Path.Combine(dir, "log.ifraw"), 20, 24));
-            scroll(TestUtil.Find<TrackBar>(f, "trackBarPos"), 1);
+            TestUtil.OpenLog(f, ifRawLog(Path.Combine(dir, "log.ifraw"), 20, 24));
+            TestUtil.Scroll(TestUtil.Find<TrackBar>(f, "trackBarPos"), 1);
             Assert.Equal(6, highest(view<FormSpec>()).XValue);
-            closeAll();
+            TestUtil.CloseAll();
         }
 
         [Fact]
@@ -366,7 +330,7 @@ namespace DALROZA.Tests
             TrackBar pos = TestUtil.Find<TrackBar>(f, "trackBarPos");
             foreach (string log in new[] { empty, header, Path.Combine(dir, "none.bin") })
             {
-                open(f, log);
+                TestUtil.OpenLog(f, log);
                 // 空・ヘッダーだけのログは位置バーに幅が無い
                 Assert.True(pos.Minimum == pos.Maximum || !File.Exists(log));
                 play(f);
@@ -374,7 +338,7 @@ namespace DALROZA.Tests
                 click(f, "buttonRf");
                 Assert.Equal(new object[] { 0, false, true }, new object[] { frames, serialComm.Is_pb, TestUtil.Find<Button>(f, "buttonPb").Visible });
             }
-            closeAll();
+            TestUtil.CloseAll();
         }
     }
 }

@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +25,40 @@ namespace DALROZA.Tests
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>メニューの項目 (下の階層も)</summary>
+        public static IEnumerable<ToolStripMenuItem> MenuItems(ToolStripItemCollection menu)
+        {
+            return menu.OfType<ToolStripMenuItem>().SelectMany(m => MenuItems(m.DropDownItems).Prepend(m));
+        }
+
+        /// <summary>開いている窓 (Form1 を閉じても残る MDI でない窓も) を閉じる</summary>
+        public static void CloseAll()
+        {
+            foreach (Form left in Application.OpenForms.Cast<Form>().Where(w => !w.IsDisposed).ToList())
+            {
+                left.Close();
+            }
+        }
+
+        /// <summary>つまみを value へ動かしたとき (Scroll イベント) と同じ</summary>
+        public static void Scroll(TrackBar bar, int value)
+        {
+            bar.Value = value;
+            typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { System.EventArgs.Empty });
+        }
+
+        /// <summary>データファイルを選んだとき (button4_Click のダイアログの後) と同じ</summary>
+        public static void OpenLog(Form1 f, string path)
+        {
+            Field<Setparam>(f, "setparam").sPbFileName = path;
+            typeof(Form1).GetMethod("setpbMaxPos", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
         }
     }
 }

@@ -24,11 +24,6 @@ namespace DALROZA.Tests
             return Directory.CreateDirectory(Path.Combine(TestUtil.NewDir(), "app")).FullName;
         }
 
-        private static T field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
-        }
-
         private static string movingLog(string dir, params int[] bins)
         {
             return TestLog.Write(new TestRadar(0), Path.Combine(dir, "walk.bin"), 0,
@@ -37,27 +32,13 @@ namespace DALROZA.Tests
 
         private static ToolStripMenuItem menu(Form1 f, string name)
         {
-            return items(TestUtil.Find<MenuStrip>(f, "menuStrip1").Items).Single(i => i.Name == name);
-        }
-
-        private static IEnumerable<ToolStripMenuItem> items(ToolStripItemCollection c)
-        {
-            return c.OfType<ToolStripMenuItem>().SelectMany(i => items(i.DropDownItems).Prepend(i));
-        }
-
-        /// <summary>データファイルを選んだとき (button4_Click のダイアログの後) と同じ</summary>
-        private static void openLog(Form1 f, string path)
-        {
-            field<Setparam>(f, "setparam").sPbFileName = path;
-            typeof(Form1).GetMethod("setpbMaxPos", Any).Invoke(f, null);
+            return TestUtil.MenuItems(TestUtil.Find<MenuStrip>(f, "menuStrip1").Items).Single(i => i.Name == name);
         }
 
         /// <summary>位置バーを n へ動かす</summary>
         private static void seek(Form1 f, int n)
         {
-            var bar = TestUtil.Find<TrackBar>(f, "trackBarPos");
-            bar.Value = n;
-            typeof(TrackBar).GetMethod("OnScroll", Any).Invoke(bar, new object[] { EventArgs.Empty });
+            TestUtil.Scroll(TestUtil.Find<TrackBar>(f, "trackBarPos"), n);
         }
 
         private static void click(Control c)
@@ -132,11 +113,11 @@ namespace DALROZA.Tests
             }
             Form1 f = TestApp.Start(dir);
             Assert.True(menu(f, "cAMToolStripMenuItem").Available);
-            Assert.True(items(menu(f, "selectToolStripMenuItem").DropDownItems).Single().Checked);
+            Assert.True(TestUtil.MenuItems(menu(f, "selectToolStripMenuItem").DropDownItems).Single().Checked);
             menu(f, "cAMToolStripMenuItem").PerformClick();
             FormCam cam = f.MdiChildren.OfType<FormCam>().Single();
 
-            Setparam p = field<Setparam>(f, "setparam");
+            Setparam p = TestUtil.Field<Setparam>(f, "setparam");
             p.sSaveFolderName = Path.Combine(dir, "data");      // Preference の保存フォルダ
             Form pref = open(f, "preferenceToolStripMenuItem");
             TestUtil.Find<CheckBox>(pref, "checkBoxAutoCsv").Checked = true;
@@ -144,8 +125,8 @@ namespace DALROZA.Tests
             pref.Close();
 
             // 記録: 次の要求を送って (受信リストを空に) 1フレーム受けたことにし、SerialComm の受信処理を回す
-            var sc = field<SerialComm>(f, "serialComm");
-            var received = field<List<byte[]>>(sc, "rcvDataList");
+            var sc = TestUtil.Field<SerialComm>(f, "serialComm");
+            var received = TestUtil.Field<List<byte[]>>(sc, "rcvDataList");
             TestUtil.Find<Button>(f, "buttonRec").PerformClick();
             byte[][] frames = new[] { 10, 14, 18 }.Select(b => TestLog.FmcwFrame(b, 1280, 0.5, 1000)).ToArray();
             foreach (byte[] frame in frames)
@@ -175,7 +156,7 @@ namespace DALROZA.Tests
 
             // 再生: Viewer でログを開くと動画の最初、位置バーを進めると動画も進む
             TestUtil.Find<CheckBox>(f, "checkBoxViewer").Checked = true;
-            openLog(f, log);
+            TestUtil.OpenLog(f, log);
             var picture = TestUtil.Find<PictureBox>(cam, "pictureBox1");
             Assert.Equal(first, row((Bitmap)picture.Image));
             seek(f, 5);
@@ -197,7 +178,7 @@ namespace DALROZA.Tests
             }
             writer.Close();
             Form1 f = TestApp.Start(dir, "buttonViewerFmcw");
-            openLog(f, log);
+            TestUtil.OpenLog(f, log);
 
             seek(f, 4);
             TestUtil.Find<Button>(f, "buttonTrimStart").PerformClick();
@@ -294,10 +275,10 @@ namespace DALROZA.Tests
             using (onDialog("MessageBox", d => { messages++; d.Close(); }))
             {
                 // 無いログ: "File not found."、名前が空: "Please enter file name."、どちらも書かない
-                openLog(f, Path.Combine(logs, "none.bin"));
+                TestUtil.OpenLog(f, Path.Combine(logs, "none.bin"));
                 outFile.Text = "a";
                 write.PerformClick();
-                openLog(f, log);
+                TestUtil.OpenLog(f, log);
                 outFile.Text = "";
                 write.PerformClick();
                 Assert.Equal(2, messages);
@@ -318,7 +299,7 @@ namespace DALROZA.Tests
                 Assert.Equal("kept", File.ReadAllText(logs + "\\back.bin"));
 
                 // 空のログ: 位置バーは 0 まで、トリムは空のファイル
-                openLog(f, empty);
+                TestUtil.OpenLog(f, empty);
                 Assert.Equal(0, TestUtil.Find<TrackBar>(f, "trackBarPos").Maximum);
                 outFile.Text = "e";
                 write.PerformClick();
