@@ -620,15 +620,6 @@ namespace DALROZA
                 setparam.baudrate = 0;
             }
 
-            this.radarProc.FftFsk = this.fftFsk;
-            this.radarProc.SetSetparam = setparam;
-            this.radarProc.FftSize = 2048;
-            this.radarProc.SetMovingAverage = movingAverage;
-            this.movingAverage.setSetParam = this.setparam;
-            this.radarProc.initProc();
-            this.radarProc.setDataSize();
-            setFft();
-
 
             if (setparam.isSearchCom)
             {

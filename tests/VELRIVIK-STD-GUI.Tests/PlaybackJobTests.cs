@@ -318,6 +318,65 @@ namespace DALROZA.Tests
         }
 
         [Fact]
+        public void AStartAfterALogPlayedWithTheHistoryOpenReachesTheMainWindowAndTheHistoryDrawsTheLog()
+        {
+            Form1 f = startFmcw(out _, "histry2ToolStripMenuItem");
+            string dir = Path.GetDirectoryName(TestUtil.Field<Setparam>(f, "setparam").sPbFileName);
+            // 履歴の絵の中ほどの列 (ログが無ければ黒)
+            Func<int> middle = () =>
+            {
+                var bmp = (System.Drawing.Bitmap)TestUtil.Find<PictureBox>(view<Form3dHist>(), "pictureBox1").Image;
+                return bmp.GetPixel(bmp.Width / 2, bmp.Height / 2).ToArgb();
+            };
+            play(f);
+            int played = middle();
+            f.Close();
+            TestUtil.CloseAll();
+
+            f = TestApp.Start(dir, "buttonViewerFmcw");
+            Assert.True(f.Visible);
+            Assert.NotEqual(System.Drawing.Color.Black.ToArgb(), played);
+            Assert.Equal(played, middle());
+            TestUtil.CloseAll();
+        }
+
+        [Fact]
+        public void AStartWithAnIfLogSavedReadsItThroughTheProcessingThatTheStartSetUp()
+        {
+            // IF ビンログ (.if): 1 レコード = '$' で始まる 8 バイト + 1024 バイト (I 256 語, Q 256 語)、距離ビン 20 の目標
+            string dir = TestUtil.NewDir();
+            string log = Path.Combine(dir, "log.if");
+            using (var fs = File.Create(log))
+            {
+                for (int r = 0; r < 4; r++)
+                {
+                    byte[] b = new byte[8 + 1024];
+                    b[0] = 0x24;
+                    b[3] = 1;
+                    for (int n = 0; n < 256; n++)
+                    {
+                        short v = (short)Math.Round(1000 * Math.Cos(2 * Math.PI * 20 * n / 256.0));
+                        b[8 + n * 2] = (byte)(v >> 8);
+                        b[9 + n * 2] = (byte)v;
+                    }
+                    fs.Write(b, 0, b.Length);
+                }
+            }
+            TestUtil.CloseAll();
+            Form1 f = TestApp.Start(dir, "buttonViewerFmcw");
+            Setparam setparam = TestUtil.Field<Setparam>(f, "setparam");
+            setparam.isIfBin = true;
+            setparam.sPbFileName = log;
+            f.Close();
+            TestUtil.CloseAll();
+
+            f = TestApp.Start(dir, "buttonViewerFmcw");
+            Assert.True(f.Visible);
+            Assert.Equal(3, TestUtil.Find<TrackBar>(f, "trackBarPos").Maximum);
+            TestUtil.CloseAll();
+        }
+
+        [Fact]
         public void AMissingEmptyOrFramelessLogPlaysNothingAndLeavesThePlayerReady()
         {
             Form1 f = startFmcw(out SerialComm serialComm);

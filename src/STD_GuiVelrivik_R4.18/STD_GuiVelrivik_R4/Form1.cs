@@ -1053,7 +1053,15 @@ namespace DALROZA
             initSerialComm();
             setparam.radarMode = 0;
             setparam.reqFskStart = false;
+            this.radarProc.FftFsk = this.fftFsk;
+            this.radarProc.SetSetparam = setparam;
+            this.radarProc.FftSize = 2048;
+            this.radarProc.SetMovingAverage = movingAverage;
+            this.movingAverage.setSetParam = this.setparam;
+            this.radarProc.initProc();
+            setFft();
             openStartWindow();
+            this.radarProc.setDataSize();
             Screen myScreen = Screen.FromControl(this);
             if ((ModifierKeys & Keys.Control) == Keys.Control)
             {
