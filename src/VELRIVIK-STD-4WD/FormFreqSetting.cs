@@ -77,7 +77,7 @@ namespace DALROZA
 		}
 
 		/// <summary>
-		/// 周波数設定コマンド作成
+		/// 周波数設定コマンド作成 (SerialComm は送信データを1つしか持たないので、続く'w'も1つにまとめる)
 		/// </summary>
 		/// <param name="khz">周波数[kHz]</param>
 		private byte[] makeFreqCommand(decimal khz)
@@ -85,12 +85,13 @@ namespace DALROZA
 			int resdata = (int)((double)khz * 8.738);
 			resdata *= 8;
 			resdata |= 1048581;
-			byte[] bcmnd = new byte[5];
+			byte[] bcmnd = new byte[6];
 			bcmnd[0] = (byte)0x98;
 			bcmnd[1] = (byte)((resdata / 0x1000000) & 0xff);
 			bcmnd[2] = (byte)((resdata / 0x10000) & 0xff);
 			bcmnd[3] = (byte)((resdata / 0x100) & 0xff);
 			bcmnd[4] = (byte)((resdata / 0x1) & 0xff);
+			bcmnd[5] = (byte)'w';
 			return bcmnd;
 		}
 
@@ -107,7 +108,6 @@ namespace DALROZA
 			byte[] b = makeFreqCommand(numericUpDownFreq.Value);
 			textBoxRcv.AppendText("< " + numericUpDownFreq.Value.ToString("0") + " kHz" + Environment.NewLine);
 			sendMessage(b);
-			sendMessage(new byte[] { (byte)'w' });
 		}
 
 		private void FormFreqSetting_FormClosing(object sender, FormClosingEventArgs e)

@@ -102,22 +102,25 @@ namespace DALROZA.Tests
         }
 
         [Fact]
-        public void FreqSettingSendsTheFrequencyCommandAndReleasesTheLinkOnClose()
+        public void FreqSettingLeavesSerialCommTheWholeFrequencyCommandAndReleasesTheLinkOnClose()
         {
-            var sent = new List<byte[]>();
+            // Form1 と同じく、窓の送信依頼を SerialComm.setFreqData へ渡す
+            var serialComm = new TestRadar(0).SerialComm;
             var form = new FormFreqSetting();
-            form.reqSendMessage += b => sent.Add(b);
+            form.reqSendMessage += serialComm.setFreqData;
             form.Show();
             TestUtil.Find<NumericUpDown>(form, "numericUpDownFreq").Value = 1000m;
             TestUtil.Find<Button>(form, "buttonSet").PerformClick();
+            // 次の radarCommand_freq_set が書くもの: 0x98 + (1000kHz*8.738)*8|0x100005 (ビッグエンディアン)、続けて 'w'
+            Assert.Equal(new byte[] { 0x98, 0x00, 0x11, 0x11, 0x15, (byte)'w' }, TestUtil.Field<byte[]>(serialComm, "freq_set_data"));
             form.rcvMessage(new byte[] { (byte)'O', (byte)'K' });
             Assert.Contains("OK", TestUtil.Find<TextBox>(form, "textBoxRcv").Text);
             Assert.True(form.IsSetMode);
 
+            // 閉じるときデテクト 'c'
             form.Close();
             Assert.False(form.IsSetMode);
-            // 0x98 + (1000kHz*8.738)*8|0x100005 (ビッグエンディアン)、'w'、閉じるときデテクト 'c'
-            Assert.Equal(new[] { new byte[] { 0x98, 0x00, 0x11, 0x11, 0x15 }, new[] { (byte)'w' }, new[] { (byte)'c' } }, sent);
+            Assert.Equal(new[] { (byte)'c' }, TestUtil.Field<byte[]>(serialComm, "freq_set_data"));
         }
 
         [Fact]
