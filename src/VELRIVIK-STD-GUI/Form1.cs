@@ -482,6 +482,7 @@ namespace DALROZA
             this.formPrefComm.SetStopBit = StopBits.One;
             this.formPrefComm.BaudrateList = this.baudratelist;
             this.formPrefComm.setStartMode += new FormPrefComm.setStartModeHandler(FormPrefComm_setStartMode);
+            this.formPrefComm.initChange += new FormPrefComm.initChangeHandler(FormPrefComm_initChange);
             sOldSettingFile = setparamOrg.sInitFileName;
             iComNum = setparam.iComNum;
             baudrate = setparam.baudrate;
@@ -605,11 +606,11 @@ namespace DALROZA
         //^1.0.4\
         private void initStart()
         {
-            string scurd = sCurrentDir + "\\setting";
+            string scurd = Path.Combine(sCurrentDir, "setting");
             if (Directory.Exists(scurd) == false) Directory.CreateDirectory(scurd);
 
             XmlInitSet xmlzs = new XmlInitSet();
-            sInitFilePath = sCurrentDir + "\\setting\\init.xml";
+            sInitFilePath = Path.Combine(sCurrentDir, "setting", "init.xml");
             restoreSettingData();
             setparam.isRawNum = 256;
 
@@ -626,7 +627,7 @@ namespace DALROZA
                 string[] comlist = SerialPort.GetPortNames();
                 if (comlist.Length != 0)
                 {
-                    setparam.iComNum = int.Parse(comlist[0].Substring(3, comlist[0].Length - 3));
+                    setparam.iComNum = int.Parse(System.Text.RegularExpressions.Regex.Match(comlist[0], @"\d+$").Value);
                 }
             }
             openWindow();

@@ -1035,7 +1035,7 @@ namespace DALROZA
             panelAlvoria.Visible = setparam.isLogoEnable;
             logoToolStripMenuItem.Checked = setparam.isLogoEnable;
 
-            string sSettingFile = sCurrentDir + "\\setting\\" + setparam.sInitFileName;
+            string sSettingFile = Path.Combine(sCurrentDir, "setting", setparam.sInitFileName);
             if (File.Exists(sSettingFile))
             {
                 try

@@ -136,7 +136,7 @@ namespace DALROZA
             this.checkBoxComSearch.Checked = this.setparam.isSearchCom;
 
             // Initial file set
-            string[] files = Directory.GetFiles(curdir + "\\setting", "*.xml", SearchOption.TopDirectoryOnly);
+            string[] files = Directory.GetFiles(Path.Combine(curdir, "setting"), "*.xml", SearchOption.TopDirectoryOnly);
             List<string> list = new List<string>();
             foreach (string file in files)
             {

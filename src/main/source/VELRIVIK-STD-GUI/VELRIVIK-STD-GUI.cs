@@ -92,7 +92,7 @@ namespace DALROZA
                 //拡張子がなければ、.xmlを足して、
                 if (filename.LastIndexOf(".xml") == -1) { setparamOrg.sInitFileName = setparamOrg.sInitFileName + ".xml"; }
                 //カレントディレクトリ+settingディレクトリ＋ファイル名でパスを作る
-                sInitFilePath = sCurrentDir + "\\setting\\" + setparamOrg.sInitFileName;
+                sInitFilePath = System.IO.Path.Combine(sCurrentDir, "setting", setparamOrg.sInitFileName);
             }
 
             //FMCWとFSK両方あるフォームは起動時モードで書き込みたいので
