@@ -29,6 +29,8 @@ namespace DALROZA
 
         private FilterProc filterProc_i = new FilterProc();
         private FilterProc filterProc_q = new FilterProc();
+        private FilterProc filterProc_ch2f1 = new FilterProc();
+        private FilterProc filterProc_ch1f2 = new FilterProc();
 
         Stopwatch sw = new Stopwatch();
         double[] d0 = new double[1024];
@@ -111,6 +113,14 @@ namespace DALROZA
             filterProc_q.Freq2 = setparam.fskFilterCutoffF;
             filterProc_q.Samplerate = setparam.fskFilterSamplingF * 1000;
             filterProc_q.Filter_q = 1;
+
+            filterProc_ch2f1.Freq2 = setparam.fskFilterCutoffF;
+            filterProc_ch2f1.Samplerate = setparam.fskFilterSamplingF * 1000;
+            filterProc_ch2f1.Filter_q = 1;
+
+            filterProc_ch1f2.Freq2 = setparam.fskFilterCutoffF;
+            filterProc_ch1f2.Samplerate = setparam.fskFilterSamplingF * 1000;
+            filterProc_ch1f2.Filter_q = 1;
         }
 
 
@@ -434,6 +444,13 @@ namespace DALROZA
 
 
             // 測角　= ch1f1とch2f1の位相差を求める
+            if (setparam.isFskFilter)
+            {
+                for (int i = 0; i < fsk_ch2f1i.Length; i++)
+                {
+                    fsk_ch2f1i[i] = filterProc_ch2f1.filter_highpass(fsk_ch2f1i[i]) * setparam.fskFilterGain;
+                }
+            }
             Array.Copy(fsk_ch2f1i, d, fsk_ch2f1i.Length);
             fftFsk.If1 = d;
             fftFsk.fft();
@@ -476,6 +493,13 @@ namespace DALROZA
             };
 
             // 測距　= ch1f1とch1f2の位相差から距離を求める
+            if (setparam.isFskFilter)
+            {
+                for (int i = 0; i < fsk_ch1f2i.Length; i++)
+                {
+                    fsk_ch1f2i[i] = filterProc_ch1f2.filter_highpass(fsk_ch1f2i[i]) * setparam.fskFilterGain;
+                }
+            }
             Array.Copy(fsk_ch1f2i, d, fsk_ch1f2i.Length);
             fftFsk.If1 = d;
             fftFsk.fft();
