@@ -147,7 +147,8 @@ namespace DALROZA
 			}
 			catch (Exception)
 			{
-
+				aviWriter.Close();
+				return;
 			}
 
 			int avistart = startpos - setparam.pbstartpos;
