@@ -55,7 +55,7 @@ namespace DALROZA
 
             double w0 = 2 * Math.PI * freq1 / samplerate;
             double _filter_alpha;
-            _filter_alpha = Math.Sin(w0) * Math.Sinh(Math.Log10(2) / 2 * freq2 * w0 / Math.Sin(w0));
+            _filter_alpha = Math.Sin(w0) * Math.Sinh(Math.Log(2) / 2 * freq2 * w0 / Math.Sin(w0));
 
             double b0 = 1 + _filter_alpha;
 
@@ -118,9 +118,9 @@ namespace DALROZA
             double b0 = 1 + alpha;
             double a1HPF = -2 * Math.Cos(w0); ;
             double a2HPF = 1 - alpha;
-            double b0HPF = (1 - Math.Cos(w0)) / 2;
-            double b1HPF = -(1 - Math.Cos(w0));
-            double b2HPF = (1 - Math.Cos(w0)) / 2;
+            double b0HPF = (1 + Math.Cos(w0)) / 2;
+            double b1HPF = -(1 + Math.Cos(w0));
+            double b2HPF = (1 + Math.Cos(w0)) / 2;
 
             output = b0HPF / b0 * input + b1HPF / b0 * in12 + b2HPF / b0 * in22 - a1HPF / b0 * out12 - a2HPF / b0 * out22;
 
