@@ -91,6 +91,10 @@ namespace DALROZA
 
         private void button6_Click(object sender, EventArgs e)
         {
+            if (!System.IO.File.Exists(this.textBoxBinFile.Text))
+            {
+                return;
+            }
             if (setparam.isLogDivide)
             {
                 MakeCsvSep csv = new MakeCsvSep();
