@@ -50,6 +50,10 @@ namespace DALROZA
                         camera = devices[setparam.camnum];
                         camera.Activate(previewPanel, 320, 240);
                     }
+                    else
+                    {
+                        isError = true;
+                    }
                 }
                 catch (Exception)
                 {
@@ -170,8 +174,10 @@ namespace DALROZA
         {
             try
             {
-                Bitmap canBmp=camera.Capture();
-                aviWriter.AddFrame(canBmp);
+                using (Bitmap canBmp=camera.Capture())
+                {
+                    aviWriter.AddFrame(canBmp);
+                }
             }
             catch(Exception)
             {
