@@ -730,6 +730,14 @@ namespace DALROZA
             string strDay = "";
             radarProc.RawDataSize = rawNum;
 
+            // IF Rawモードは先頭の断片を読み飛ばす
+            if (setparam.isIfRawMode)
+            {
+                byte[] fragment = new byte[serialComm.IfRawFragmentNum];
+                int readLen = frs.Read(fragment, 0, Math.Min(fragment.Length, rwLen));
+                rwLen -= readLen;
+            }
+
             int read2phFlag = 0;
 
             var ten2 = new byte[25376];			// 512ＫＩＦモード+info領域
@@ -768,6 +776,8 @@ namespace DALROZA
                             {
                                 if (read2phFlag == 0)
                                 {
+                                    readLen = frs.Read(new byte[rawNum], 0, Math.Min(rawNum, rwLen));
+                                    rwLen -= readLen;
                                     continue;
                                 }
                                 byte[] workten = new byte[rawNum];
