@@ -67,9 +67,7 @@ namespace DALROZA
             NudSet.checkValueDouble(numericUpDownKyoriMax, ref setparam.judgeRangeMax[0]);
 
             //検知時間
-            numericUpDownJDelay.Value = setparam.judgeDelay;
             NudSet.checkValueInt(numericUpDownJDelay, ref setparam.judgeDelay);
-            numericUpDownJDelayOff.Value = setparam.judgeDelayOff;
             NudSet.checkValueInt(numericUpDownJDelayOff, ref setparam.judgeDelayOff);
 
             //@SMR 用
