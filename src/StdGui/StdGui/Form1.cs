@@ -275,12 +275,12 @@ namespace DALROZA
                 {
                     setparam.modelType = 1;
                 }
-                if ((radarVer[0] >= 3) && (radarVer[1] >= 3))
+                if ((radarVer[0] >= 4) || ((radarVer[0] == 3) && (radarVer[1] >= 3)))
                 {
                     txPowerToolStripMenuItem1.Visible = true;
                 }
                 setTxPower(setparam.txpower);
-                if ((radarVer[0] >= 3) && (radarVer[1] >= 4))
+                if ((radarVer[0] >= 4) || ((radarVer[0] == 3) && (radarVer[1] >= 4)))
                 {
                     setparam.fskInfoDataMode = 1;
                 }
