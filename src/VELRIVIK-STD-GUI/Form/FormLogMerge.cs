@@ -65,11 +65,16 @@ namespace DALROZA
 				labelStatus.Text = "No file selected.";
 				return;
 			}
+			byte[][] data = new byte[listBoxFiles.Items.Count][];
+			for (int n = 0; n < listBoxFiles.Items.Count; n++)
+			{
+				data[n] = File.ReadAllBytes((string)listBoxFiles.Items[n]);
+			}
 			using (FileStream fw = new FileStream(textBoxOutFile.Text, FileMode.Create, FileAccess.Write))
 			{
 				for (int n = 0; n < listBoxFiles.Items.Count; n++)
 				{
-					byte[] b = File.ReadAllBytes((string)listBoxFiles.Items[n]);
+					byte[] b = data[n];
 					int ofs = (n == 0) ? 0 : headerLength(b);
 					fw.Write(b, ofs, b.Length - ofs);
 				}
