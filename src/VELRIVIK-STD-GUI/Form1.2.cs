@@ -573,8 +573,8 @@ namespace DALROZA
 								makeCsvSep.SetRadarProc = radarProc;
 								makeCsvSep.RangeInterval = setparam.rangeInterval;
 								string text9 = "";
-								makeCsvSep.BinFileName = directoryName + text9 + "\\" + binFileName + "_00000000" + serialComm.SSaveFileNameSuffix;
-								makeCsvSep.SSaveFileNameBase = directoryName + "\\" + binFileName;
+								makeCsvSep.BinFileName = text3 + text9 + binFileName + "_00000000" + serialComm.SSaveFileNameSuffix;
+								makeCsvSep.SSaveFileNameBase = text3 + binFileName;
 								makeCsvSep.SSaveFileNameSuffix = serialComm.SSaveFileNameSuffix;
 								System.Threading.Thread.Sleep(1000);
 								if (setparam.radarMode == 0)
@@ -600,7 +600,7 @@ namespace DALROZA
 								makeCsv.SetRadarProc = radarProc;
 								makeCsv.RangeInterval = setparam.rangeInterval;
 								string text10 = "";
-								makeCsv.BinFileName = directoryName + text10 + "\\" + binFileName + serialComm.SSaveFileNameSuffix;
+								makeCsv.BinFileName = text3 + text10 + binFileName + serialComm.SSaveFileNameSuffix;
 								System.Threading.Thread.Sleep(1000);
 								if (setparam.radarMode == 0)
 								{
