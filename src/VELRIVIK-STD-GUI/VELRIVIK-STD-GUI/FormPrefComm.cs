@@ -231,7 +231,7 @@ namespace DALROZA
 
                         string model = buf3[0].Trim();
 
-                        this.labelVer.Text = "Model:" + model + " " + buf3[1].Trim();
+                        this.labelVer.Text = "Model:" + model + " " + (buf3.Length > 1 ? buf3[1].Trim() : "");
 
                         if (model.StartsWith("VELRIVIK3004"))
                         {
@@ -344,6 +344,10 @@ namespace DALROZA
 
         private void FormPrefComm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (this.serialPort != null)
+            {
+                this.serialPort.Close();
+            }
             if (this.isStartMode) return;
 
             if (this.setparam.radarMode == 0)
