@@ -101,7 +101,7 @@ namespace DALROZA
 
                 double CountUs = nPRI * PRIUs;
                 nPRI++;
-                System.TimeSpan ts = new System.TimeSpan(0, 0, 0, 0, (int)CountUs);
+                System.TimeSpan ts = new System.TimeSpan((long)(CountUs * 10));
 
                 DateTime dt = startDt + ts;
 
@@ -152,7 +152,7 @@ namespace DALROZA
 
                     CountUs = nPRI * PRIUs;
                     nPRI++;
-                    ts = new System.TimeSpan(0, 0, 0, 0, (int)CountUs);
+                    ts = new System.TimeSpan((long)(CountUs * 10));
 
                     dt = startDt + ts;
 
