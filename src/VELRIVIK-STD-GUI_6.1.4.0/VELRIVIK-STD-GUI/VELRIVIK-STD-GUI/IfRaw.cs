@@ -297,7 +297,12 @@ namespace DALROZA
                     break;
                 }
             }
-            if (i + datanum > tmpReceived2.Length) return;
+            if (i + datanum > tmpReceived2.Length)
+            {
+                bIfRawdat = tmpReceived2.Skip(i).ToArray();//未完成のパケットを次回用に保持
+                return;
+            }
+            bIfRawdat = tmpReceived2.Skip(i + datanum).ToArray();//パケット以降の残りデータを次回用に保持
 
 
             int dddatanum = (datanum - 4) / 8;//2bytes*4成分
