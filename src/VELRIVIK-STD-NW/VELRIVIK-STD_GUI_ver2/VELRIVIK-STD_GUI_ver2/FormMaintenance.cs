@@ -407,7 +407,7 @@ namespace DALROZA {
       //送信データ
       byte[] sbuffr1 = new byte[1];
       sbuffr1[0] = 0x71;
-      int eolSize = 20;
+      int eolSize = 36;
       if (serialComm.IsParamCommanNew) {
         sbuffr1[0] = 0x86;
       }
