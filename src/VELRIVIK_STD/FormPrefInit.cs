@@ -97,7 +97,7 @@ namespace DALROZA
 
         private void FormPrefInit_FormClosing(object sender, FormClosingEventArgs e)
         {
-            string fn = Path.GetFileName(textBoxInitFileName.Text);
+            string fn = textBoxInitFileName.Text.Substring(textBoxInitFileName.Text.LastIndexOfAny(new char[] { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar, Path.VolumeSeparatorChar }) + 1);
             if (fn != "")
             {
                 if (fn.LastIndexOf(".xml") == -1)
@@ -114,10 +114,16 @@ namespace DALROZA
                 // なければ書き込みファイル保存しておく！ダイアログは表示しない。
                 // ディレクトリ（SaveFile フォルダ）が無い場合には事前に生成作っておく。
 
-                string dir = Path.GetDirectoryName(Path.GetFullPath(setparamOrg.sInitFileName));
-                if (!Directory.Exists(dir))
+                try
                 {
-                    Directory.CreateDirectory(dir);
+                    string dir = Path.GetDirectoryName(Path.GetFullPath(setparamOrg.sInitFileName));
+                    if (!Directory.Exists(dir))
+                    {
+                        Directory.CreateDirectory(dir);
+                    }
+                }
+                catch (System.Exception)
+                {
                 }
 
                 // Setting.xmlファイルを書き込みモードで開く
