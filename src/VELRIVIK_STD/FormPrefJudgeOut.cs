@@ -154,15 +154,13 @@ namespace DALROZA
             // 検出したら切り替え、検出し続けている間は切り替え状態を維持、切れたらOFF状態に切り替わる。切れた際も最後の距離データを保持する。
             if ((radarProc.DataINFO[3] & 0xff00) == 0)
             {
-                labelRange.BackColor = Color.Black;
-                labelDetect.BackColor = Color.Black;
+                this.Invoke((MethodInvoker)delegate { labelRange.BackColor = Color.Black; labelDetect.BackColor = Color.Black; });
                 detDelayOff = 0;
                 portout(0);
             }
             else
             {
-                labelRange.BackColor = Color.Crimson;
-                labelDetect.BackColor = Color.Crimson;
+                this.Invoke((MethodInvoker)delegate { labelRange.BackColor = Color.Crimson; labelDetect.BackColor = Color.Crimson; });
                 detDelay = 0;
                 portout(1);
             }
@@ -233,15 +231,13 @@ namespace DALROZA
             this.Invoke(new delegate_setRangeGuiValue(setRangeGui), new object[] { detect });
             if (judgestate == 0)
             {
-                labelRange.BackColor = Color.Black;
-                labelDetect.BackColor = Color.Black;
+                this.Invoke((MethodInvoker)delegate { labelRange.BackColor = Color.Black; labelDetect.BackColor = Color.Black; });
                 detDelayOff = 0;
                 portout(0);
             }
             else if (judgestate == 2)
             {
-                labelRange.BackColor = Color.Crimson;
-                labelDetect.BackColor = Color.Crimson;
+                this.Invoke((MethodInvoker)delegate { labelRange.BackColor = Color.Crimson; labelDetect.BackColor = Color.Crimson; });
                 detDelay = 0;
                 portout(1);
             }
