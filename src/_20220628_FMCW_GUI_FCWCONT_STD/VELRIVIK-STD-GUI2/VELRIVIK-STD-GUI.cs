@@ -840,8 +840,8 @@ namespace DALROZA
                     {
                         for (int i = 0; i < (p / 2); i++)
                         {
-                            dIF2I[i] = IF1[i];
-                            dIF2Q[i] = IF1[i + (p / 2)];
+                            dIF2I[i] = IF1[i + (p / 2)];
+                            dIF2Q[i] = IF1[i];
                         }
                     }
                 }
