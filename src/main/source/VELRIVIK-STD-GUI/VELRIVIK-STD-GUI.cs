@@ -245,7 +245,8 @@ namespace DALROZA
         private void FormSpec_reqReopenForm()
         {
             formSpec.Close();
-            formSpecOpen();
+            if (setparam.radarMode == 0) { formSpecOpen(); }
+            else { formFskSpecOpen(); }
         }
 
         private void FormSpec_setRangeDisp()
