@@ -161,8 +161,10 @@ namespace DALROZA
 			for (int rcnt_A = 0; rcnt_A < rcnt; rcnt_A++)
 			{
 				aviReader.Position = avistart + rcnt_A;
-				System.Drawing.Bitmap bm = aviReader.GetNextFrame();
-				aviWriter.AddFrame(bm);
+				using (System.Drawing.Bitmap bm = aviReader.GetNextFrame())
+				{
+					aviWriter.AddFrame(bm);
+				}
 			}
 			aviReader.Close();
 			aviWriter.Close();
