@@ -31,6 +31,14 @@ namespace DALROZA.Tests
             FskTarget h = hist.FskHistlist[2][0];
             Assert.Equal(new[] { t.distance, t.angle, t.speed, t.lev }, new[] { h.distance, h.angle, h.speed, h.lev });
             Assert.False(h.isEmpty);
+
+            // FSK フィルタ (HPF) を掛けても、レベルはほぼ同じで測角・測距はずれない
+            radar.Setparam.isFskFilter = true;
+            Assert.Equal(0, radar.Play(1));
+            peakDatFsk filtered = radar.RadarProc.getRadarProcFsk.PeakFskList[0];
+            Assert.InRange(filtered.lev, t.lev * 0.8, t.lev * 1.2);
+            Assert.Equal(t.angle, filtered.angle, 1);
+            Assert.Equal(t.distance, filtered.distance, 1);
         }
     }
 }

@@ -143,6 +143,19 @@ namespace DALROZA.Tests
             TestUtil.CloseAll();
         }
 
+        [Fact]
+        public void TheMdiItemOfTheFskSpectrumReopensItByTheFskSetting()
+        {
+            TestUtil.CloseAll();
+            Form1 f = TestApp.Start(TestUtil.NewDir(), "buttonViewerFsk");
+            click(f, "spectrumToolStripMenuItem");
+            FormSpec spec = Application.OpenForms.OfType<FormSpec>().Single();
+            Assert.True(spec.IsMdiChild);
+            spec.ContextMenuStrip.Items["mDIToolStripMenuItem"].PerformClick();
+            Assert.False(Application.OpenForms.OfType<FormSpec>().Single().IsMdiChild);
+            TestUtil.CloseAll();
+        }
+
         private static string[] windows()
         {
             return Application.OpenForms.Cast<Form>().Where(w => !(w is Form1)).Select(w => w.GetType().Name + " " + w.Text).OrderBy(w => w).ToArray();

@@ -316,6 +316,9 @@ namespace DALROZA.Tests
                 TestUtil.Find<Button>(conv, "buttonBin2All").PerformClick();
             }
             Assert.False(File.Exists(logs + "\\none_dist.csv"));
+            TestUtil.Find<TextBox>(conv, "textBoxBinFile").Text = Path.Combine(logs, "none.bin");
+            TestUtil.Find<Button>(conv, "button6").PerformClick();
+            Assert.False(File.Exists(logs + "\\none.csv"));
             Assert.Equal(2, File.ReadAllLines(logs + "\\empty_dist.csv").Length);
             f.Close();
         }

@@ -97,6 +97,15 @@ namespace DALROZA.Tests
                 double[] spec = radar.RadarProc.DatadSPEC;
                 Assert.Equal(bin + 8, Array.IndexOf(spec, spec.Max()));
             }
+
+            // 前の結果を入力にも選び、同じ名前へ書く: その中身も残る
+            showDialog(new FormLogMerge { setSetParam = radar.Setparam }, form =>
+            {
+                TestUtil.Find<ListBox>(form, "listBoxFiles").Items.AddRange(new object[] { merged, log1 });
+                TestUtil.Find<TextBox>(form, "textBoxOutFile").Text = merged;
+                TestUtil.Find<Button>(form, "buttonMerge").PerformClick();
+            });
+            Assert.Equal(3 + 6, radar.OpenLog(merged));
         }
 
         [Fact]
