@@ -1,6 +1,6 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting.Chart: Mono's
 // DataVisualization throws NotImplementedException as soon as a ChartArea or
-// Series is added (gaps.md §0). This is a small Control that paints its chart
+// Series is added. This is a small Control that paints its chart
 // areas, series, legends and titles itself (see ChartRenderer.cs), with only
 // the members the project's forms set or read.
 

@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (Mono's throws
-// NotImplementedException, gaps.md §0): ChartArea and its axes (Axis, Grid,
+// NotImplementedException): ChartArea and its axes (Axis, Grid,
 // TickMark, LabelStyle, AxisScaleBreakStyle), with only the members the
 // project's forms set or read. Minimum/Maximum are NaN (auto) until set.
 

@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (Mono's throws
-// NotImplementedException, gaps.md §0): the painting of the stand-in Chart.
+// NotImplementedException): the painting of the stand-in Chart.
 // Titles go on top, legends on the right, chart areas are stacked. Each area
 // gets its axes' range (Minimum/Maximum where set, otherwise scaled to the
 // data), grid lines and labels at their intervals, and its series drawn as

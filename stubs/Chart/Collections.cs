@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (Mono's throws
-// NotImplementedException, gaps.md §0): the collections of a Chart (areas,
+// NotImplementedException): the collections of a Chart (areas,
 // series, legends, titles). Any change asks the chart to repaint.
 
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (Mono's throws
-// NotImplementedException, gaps.md §0): the enumerations the project's chart
+// NotImplementedException): the enumerations the project's chart
 // designers and forms set, with only the values they use.
 
 namespace System.Windows.Forms.DataVisualization.Charting

@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (Mono's throws
-// NotImplementedException, gaps.md §0): Legend and Title, with only the
+// NotImplementedException): Legend and Title, with only the
 // members the project's forms set.
 
 using System.Drawing;

@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (Mono's throws
-// NotImplementedException, gaps.md §0): Series, its points (DataPoint,
+// NotImplementedException): Series, its points (DataPoint,
 // DataPointCollection) and SmartLabelStyle, with only the members the
 // project's forms set or read.
 

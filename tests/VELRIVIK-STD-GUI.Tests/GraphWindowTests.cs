@@ -10,7 +10,7 @@ using Xunit;
 namespace DALROZA.Tests
 {
     /// <summary>
-    /// グラフ画面 (issue 5): Form1 と同じに開き、再生したログのデータを描かせる
+    /// グラフ画面: Form1 と同じに開き、再生したログのデータを描かせる
     /// ログは 2 データ: A = 5 m, レベル 1280, 位相 0.5 / B = 6 m, レベル 900, 位相 -0.8 (開始位置 3)
     /// </summary>
     public class GraphWindowTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace DALROZA.Tests
 {
     /// <summary>
-    /// メニュー項目とラベル (issue 8): Program と同じに開始した Form1 で押すと、その窓が開く。
+    /// メニュー項目とラベル: Program と同じに開始した Form1 で押すと、その窓が開く。
     /// 隠れた項目 (Shift / Ctrl+Shift で出るもの、接続したレーダーの機種で出るもの) も押す。
     /// データを見せる窓は、開いた後で再生ログを開き1データ進めると描き変わる
     /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace DALROZA.Tests
 {
     /// <summary>
-    /// 再生・ビュー・メイン画面の処理設定 (issue 9 の 1-3): Viewer で開始した Form1 にログを開き、ボタンで再生する
+    /// 再生・ビュー・メイン画面の処理設定: Viewer で開始した Form1 にログを開き、ボタンで再生する
     /// FM-CW ログは 8 データ: 目標が 5.0 m から 0.5 m ずつ 8.5 m へ (レベル 1280, 位相 0.5 から -0.1 ずつ)、位置 3-10
     /// </summary>
     public class PlaybackJobTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace DALROZA.Tests
 {
     /// <summary>
-    /// 数値・判定・PPI・INFO・スライダー・ターゲットリストの窓 (issue 6)
+    /// 数値・判定・PPI・INFO・スライダー・ターゲットリストの窓
     /// </summary>
     public class ReadoutWindowTests
     {

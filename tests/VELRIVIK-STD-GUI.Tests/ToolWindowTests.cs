@@ -8,7 +8,7 @@ using Xunit;
 namespace DALROZA.Tests
 {
     /// <summary>
-    /// Tool・設定ウィンドウ (issue 7): Form1と同じ開き方で操作し、書いたファイル・Setparam・送信要求を確かめる
+    /// Tool・設定ウィンドウ: Form1と同じ開き方で操作し、書いたファイル・Setparam・送信要求を確かめる
     /// </summary>
     public class ToolWindowTests
     {
