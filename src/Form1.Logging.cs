@@ -212,62 +212,62 @@ namespace DALROZA
 				DateTime now = DateTime.Now;
 				if (!serialComm.Is_save_mode)
 				{
-					string text = setparam.sSaveFolderName;
-					string text2 = now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") + "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00");
+					string logPath = setparam.sSaveFolderName;
+					string timeStamp = now.Year.ToString("0000") + now.Month.ToString("00") + now.Day.ToString("00") + "_" + now.Hour.ToString("00") + now.Minute.ToString("00") + now.Second.ToString("00");
 					serialComm.LogNameNum = 0;
-					text = text + "\\" + text2;
-					string text3 = "_" + serialComm.LogNameNum.ToString("00000000");
+					logPath = logPath + "\\" + timeStamp;
+					string divideSuffix = "_" + serialComm.LogNameNum.ToString("00000000");
 					if (!setparam.isLogDivide)
 					{
-						text3 = "";
+						divideSuffix = "";
 					}
 					if (setparam.isInfoLogMode)
 					{
-						text = setparam.sSaveFolderName;
-						text = text + "\\info" + text2;
-						if (!System.IO.Directory.Exists(text))
+						logPath = setparam.sSaveFolderName;
+						logPath = logPath + "\\info" + timeStamp;
+						if (!System.IO.Directory.Exists(logPath))
 						{
-							System.IO.Directory.CreateDirectory(text);
+							System.IO.Directory.CreateDirectory(logPath);
 						}
-						text = text + "\\info" + text2;
+						logPath = logPath + "\\info" + timeStamp;
 					}
 					else if (setparam.isInfoLogModeFsk)
 					{
-						text = setparam.sSaveFolderName;
-						text = text + "\\infofsk" + text2;
-						if (!System.IO.Directory.Exists(text))
+						logPath = setparam.sSaveFolderName;
+						logPath = logPath + "\\infofsk" + timeStamp;
+						if (!System.IO.Directory.Exists(logPath))
 						{
-							System.IO.Directory.CreateDirectory(text);
+							System.IO.Directory.CreateDirectory(logPath);
 						}
-						text = text + "\\infofsk" + text2;
+						logPath = logPath + "\\infofsk" + timeStamp;
 					}
 					else if (setparam.radarMode == 1)
 					{
-						text = setparam.sSaveFolderName;
-						text = text + "\\fsk" + text2;
-						if (!System.IO.Directory.Exists(text))
+						logPath = setparam.sSaveFolderName;
+						logPath = logPath + "\\fsk" + timeStamp;
+						if (!System.IO.Directory.Exists(logPath))
 						{
-							System.IO.Directory.CreateDirectory(text);
+							System.IO.Directory.CreateDirectory(logPath);
 						}
-						text = text + "\\fsk" + text2;
+						logPath = logPath + "\\fsk" + timeStamp;
 					}
 					else
 					{
-						if (!System.IO.Directory.Exists(text))
+						if (!System.IO.Directory.Exists(logPath))
 						{
-							System.IO.Directory.CreateDirectory(text);
+							System.IO.Directory.CreateDirectory(logPath);
 						}
-						text = text + "\\" + text2;
+						logPath = logPath + "\\" + timeStamp;
 						if (setparam.isAutoCsvEnable)
 						{
-							string text4 = text + "\\logcsv";
-							if (!System.IO.Directory.Exists(text4))
+							string autoCsvPath = logPath + "\\logcsv";
+							if (!System.IO.Directory.Exists(autoCsvPath))
 							{
-								System.IO.Directory.CreateDirectory(text4);
+								System.IO.Directory.CreateDirectory(autoCsvPath);
 							}
-							text4 = text4 + "\\rd" + text2 + "_logcsv";
-							text = text + "\\rd" + text2;
-							AutoCsv.SSaveFileNameBase = text4 + "_";
+							autoCsvPath = autoCsvPath + "\\rd" + timeStamp + "_logcsv";
+							logPath = logPath + "\\rd" + timeStamp;
+							AutoCsv.SSaveFileNameBase = autoCsvPath + "_";
 							AutoCsv.autoCsvInit();
 						}
 					}
@@ -275,8 +275,8 @@ namespace DALROZA
 					{
 						if (ifRaw != null)
 						{
-							ifRaw.SSaveFileName = text + text3 + ".ifraw";
-							ifRaw.SSaveFileNameBase = text + "_";
+							ifRaw.SSaveFileName = logPath + divideSuffix + ".ifraw";
+							ifRaw.SSaveFileNameBase = logPath + "_";
 							ifRaw.SSaveFileNameSuffix = ".ifraw";
 							ifRaw.LogNameNum = 0;
 							ifRaw.writeBinFileInit();
@@ -284,21 +284,21 @@ namespace DALROZA
 					}
 					else if (setparam.fskLogSeamlessEnable && setparam.fskLogSeamless)
 					{
-						serialComm.SSaveFileName = text + text3 + ".binif";
-						serialComm.SSaveFileNameBase = text + "_";
+						serialComm.SSaveFileName = logPath + divideSuffix + ".binif";
+						serialComm.SSaveFileNameBase = logPath + "_";
 						serialComm.SSaveFileNameSuffix = ".binif";
 						serialComm.LogNameNum = 0;
 					}
 					else
 					{
-						serialComm.SSaveFileName = text + text3 + ".bin";
-						serialComm.SSaveFileNameBase = text + "_";
+						serialComm.SSaveFileName = logPath + divideSuffix + ".bin";
+						serialComm.SSaveFileNameBase = logPath + "_";
 						serialComm.SSaveFileNameSuffix = ".bin";
 						serialComm.LogNameNum = 0;
 					}
 					if (formCam != null)
 					{
-						formCam.movieFileInit(text + text3 + ".avi");
+						formCam.movieFileInit(logPath + divideSuffix + ".avi");
 					}
 					if (!setparam.isInfoLogMode && !setparam.isInfoLogModeFsk && !setparam.isIfRawMode)
 					{
@@ -424,15 +424,14 @@ namespace DALROZA
 				{
 					string directoryName = System.IO.Path.GetDirectoryName(serialComm.SSaveFileName);
 					string fileName = System.IO.Path.GetFileName(serialComm.SSaveFileName);
-					string fileName2 = System.IO.Path.GetFileName(serialComm.SSaveFileNameBase);
-					fileName2 = fileName2.Substring(0, fileName2.Length - 1);
+					string baseName = System.IO.Path.GetFileName(serialComm.SSaveFileNameBase);
+					baseName = baseName.Substring(0, baseName.Length - 1);
 					if (setparam.fskLogSeamlessEnable && setparam.fskLogSeamless)
 					{
 						serialComm.sendFskLogSeamlessStopCommand();
-						string text = fileName.Replace("binif", "bin");
 						FormBinFileName formBinFileName = new FormBinFileName();
-						formBinFileName.BinFileName = text;
-						formBinFileName.SSaveFileNameBase = fileName2;
+						formBinFileName.BinFileName = fileName.Replace("binif", "bin");
+						formBinFileName.SSaveFileNameBase = baseName;
 						formBinFileName.SSaveFileNameSuffix = serialComm.SSaveFileNameSuffix;
 						formBinFileName.setSetParam = setparam;
 						formBinFileName.ShowDialog();
@@ -440,14 +439,14 @@ namespace DALROZA
 						{
 							for (int i = 0; i < 100000000; i++)
 							{
-								string text2 = directoryName + "\\" + fileName2 + "_" + i.ToString("00000000") + serialComm.SSaveFileNameSuffix;
-								if (!System.IO.File.Exists(text2))
+								string dividedFile = directoryName + "\\" + baseName + "_" + i.ToString("00000000") + serialComm.SSaveFileNameSuffix;
+								if (!System.IO.File.Exists(dividedFile))
 								{
 									break;
 								}
 								try
 								{
-									fskSeamless.BinFileName = text2;
+									fskSeamless.BinFileName = dividedFile;
 									fskSeamless.MakeFileName = directoryName + "\\" + formBinFileName.BinFileName + "_" + i.ToString("00000000") + ".bin";
 									fskSeamless.convBinFile();
 								}
@@ -468,43 +467,43 @@ namespace DALROZA
 					}
 					else
 					{
-						FormBinFileName formBinFileName2 = new FormBinFileName();
-						formBinFileName2.BinFileName = fileName;
-						formBinFileName2.SSaveFileNameBase = fileName2;
-						formBinFileName2.SSaveFileNameSuffix = serialComm.SSaveFileNameSuffix;
-						formBinFileName2.setSetParam = setparam;
-						formBinFileName2.ShowDialog();
-						string binFileName = formBinFileName2.BinFileName;
-						string[] array = directoryName.Split('\\');
-						array[array.Length - 1] = binFileName;
+						FormBinFileName formBinFileName = new FormBinFileName();
+						formBinFileName.BinFileName = fileName;
+						formBinFileName.SSaveFileNameBase = baseName;
+						formBinFileName.SSaveFileNameSuffix = serialComm.SSaveFileNameSuffix;
+						formBinFileName.setSetParam = setparam;
+						formBinFileName.ShowDialog();
+						string binFileName = formBinFileName.BinFileName;
+						string[] folders = directoryName.Split('\\');
+						folders[folders.Length - 1] = binFileName;
 						System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
-						for (int j = 0; j < array.Length; j++)
+						for (int j = 0; j < folders.Length; j++)
 						{
-							stringBuilder.Append(array[j] + "\\");
+							stringBuilder.Append(folders[j] + "\\");
 						}
-						string text3 = stringBuilder.ToString();
+						string renamedDirectory = stringBuilder.ToString();
 						try
 						{
-							System.IO.Directory.Move(directoryName, text3);
+							System.IO.Directory.Move(directoryName, renamedDirectory);
 						}
 						catch (Exception)
 						{
 						}
-						if (binFileName.CompareTo(fileName2) != 0)
+						if (binFileName.CompareTo(baseName) != 0)
 						{
 							if (setparam.isLogDivide)
 							{
 								for (int k = 0; k < 100000000; k++)
 								{
-									string text4 = text3 + fileName2 + "_" + k.ToString("00000000") + serialComm.SSaveFileNameSuffix;
-									if (!System.IO.File.Exists(text4))
+									string dividedFile = renamedDirectory + baseName + "_" + k.ToString("00000000") + serialComm.SSaveFileNameSuffix;
+									if (!System.IO.File.Exists(dividedFile))
 									{
 										break;
 									}
 									try
 									{
-										string destFileName = text3 + binFileName + "_" + k.ToString("00000000") + serialComm.SSaveFileNameSuffix;
-										System.IO.File.Move(text4, destFileName);
+										string destFileName = renamedDirectory + binFileName + "_" + k.ToString("00000000") + serialComm.SSaveFileNameSuffix;
+										System.IO.File.Move(dividedFile, destFileName);
 									}
 									catch (Exception)
 									{
@@ -513,32 +512,32 @@ namespace DALROZA
 							}
 							else
 							{
-								string text5 = text3 + fileName2 + serialComm.SSaveFileNameSuffix;
-								if (System.IO.File.Exists(text5))
+								string savedFile = renamedDirectory + baseName + serialComm.SSaveFileNameSuffix;
+								if (System.IO.File.Exists(savedFile))
 								{
 									try
 									{
-										string text6 = text3 + binFileName + serialComm.SSaveFileNameSuffix;
-										System.IO.File.Move(text5, text6);
-										text5 = text6;
+										string renamedFile = renamedDirectory + binFileName + serialComm.SSaveFileNameSuffix;
+										System.IO.File.Move(savedFile, renamedFile);
+										savedFile = renamedFile;
 									}
 									catch (Exception)
 									{
 									}
 								}
-								string text7 = text5.Replace(".bin", ".avi");
-								if (System.IO.File.Exists(text7))
+								string aviFile = savedFile.Replace(".bin", ".avi");
+								if (System.IO.File.Exists(aviFile))
 								{
 									try
 									{
-										string text8 = (text3 + binFileName + serialComm.SSaveFileNameSuffix).Replace(".bin", ".avi");
-										System.IO.File.Move(text7, text8);
+										string renamedAviFile = (renamedDirectory + binFileName + serialComm.SSaveFileNameSuffix).Replace(".bin", ".avi");
+										System.IO.File.Move(aviFile, renamedAviFile);
 									}
 									catch (Exception)
 									{
 									}
 								}
-								serialComm.SSaveFileName = text5;
+								serialComm.SSaveFileName = savedFile;
 							}
 						}
 						if (setparam.isInfoLogMode || setparam.isInfoLogModeFsk)
@@ -572,9 +571,8 @@ namespace DALROZA
 								makeCsvSep.SetSetparam = setparam;
 								makeCsvSep.SetRadarProc = radarProc;
 								makeCsvSep.RangeInterval = setparam.rangeInterval;
-								string text9 = "";
-								makeCsvSep.BinFileName = text3 + text9 + binFileName + "_00000000" + serialComm.SSaveFileNameSuffix;
-								makeCsvSep.SSaveFileNameBase = text3 + binFileName;
+								makeCsvSep.BinFileName = renamedDirectory + binFileName + "_00000000" + serialComm.SSaveFileNameSuffix;
+								makeCsvSep.SSaveFileNameBase = renamedDirectory + binFileName;
 								makeCsvSep.SSaveFileNameSuffix = serialComm.SSaveFileNameSuffix;
 								System.Threading.Thread.Sleep(1000);
 								if (setparam.radarMode == 0)
@@ -599,8 +597,7 @@ namespace DALROZA
 								makeCsv.SetSetparam = setparam;
 								makeCsv.SetRadarProc = radarProc;
 								makeCsv.RangeInterval = setparam.rangeInterval;
-								string text10 = "";
-								makeCsv.BinFileName = text3 + text10 + binFileName + serialComm.SSaveFileNameSuffix;
+								makeCsv.BinFileName = renamedDirectory + binFileName + serialComm.SSaveFileNameSuffix;
 								System.Threading.Thread.Sleep(1000);
 								if (setparam.radarMode == 0)
 								{
@@ -714,7 +711,7 @@ namespace DALROZA
 		{
 			if (setparam.isIfMode)
 			{
-				int[] array = new int[5]
+				int[] rawDataSizes = new int[5]
 				{
 					128,
 					256,
@@ -723,12 +720,12 @@ namespace DALROZA
 					2048
 				};
 				setparam.isGuiFft = true;
-				int num = 3;
+				int sizeIndex = 3;
 				if (setparam.GuiFftDataSize == 4)
 				{
-					num = 4;
+					sizeIndex = 4;
 				}
-				radarProc.RawDataSize = array[num];
+				radarProc.RawDataSize = rawDataSizes[sizeIndex];
 			}
 			else if (reqRawDataResize)
 			{
@@ -801,11 +798,11 @@ namespace DALROZA
 			openFileDialog.CheckPathExists = true;
 			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				string text = openFileDialog.FileName;
-				string text2 = System.IO.Path.GetFileName(text).Replace("2fcw_", "fsk_if_");
-				text = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(text), text2);
-				setparam.sPbFileName = text;
-				textBoxDataFileName.Text = text;
+				string fileName = openFileDialog.FileName;
+				string name = System.IO.Path.GetFileName(fileName).Replace("2fcw_", "fsk_if_");
+				fileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(fileName), name);
+				setparam.sPbFileName = fileName;
+				textBoxDataFileName.Text = fileName;
 				setpbMaxPos();
 			}
 		}
@@ -830,7 +827,7 @@ namespace DALROZA
 			trim.Startpos = 0;
 			trim.Endpos = 0;
 			serialComm.IsFskCsv = false;
-			string text = "";
+			string widthText = "";
 			if (System.IO.File.Exists(setparam.sPbFileName))
 			{
 				string fileName = System.IO.Path.GetFileName(setparam.sPbFileName);
@@ -844,14 +841,14 @@ namespace DALROZA
 						while (i < length)
 						{
 							fileStream.Seek(i, System.IO.SeekOrigin.Begin);
-							byte[] array = new byte[8];
-							fileStream.Read(array, 0, array.Length);
-							if (array[0] != 36)
+							byte[] header = new byte[8];
+							fileStream.Read(header, 0, header.Length);
+							if (header[0] != 36)
 							{
 								maxcount = 0;
 								break;
 							}
-							i += 1024 * array[3] + 8;
+							i += 1024 * header[3] + 8;
 							maxcount++;
 						}
 					}
@@ -862,12 +859,12 @@ namespace DALROZA
 				}
 				else if (setparam.isInfoLogMode || setparam.isInfoLogModeFsk)
 				{
-					using (System.IO.FileStream fileStream2 = new System.IO.FileStream(setparam.sPbFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+					using (System.IO.FileStream fileStream = new System.IO.FileStream(setparam.sPbFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 					{
-						long length2 = fileStream2.Length;
-						int num = new ProcInfo().searchHeader(setparam.sPbFileName, setparam);
-						serialComm.PbOfs = num;
-						maxcount = (int)((length2 - num) / 66);
+						long length = fileStream.Length;
+						int headerOffset = new ProcInfo().searchHeader(setparam.sPbFileName, setparam);
+						serialComm.PbOfs = headerOffset;
+						maxcount = (int)((length - headerOffset) / 66);
 						serialComm.PbMaxPos = maxcount - 1;
 						serialComm.PbCount = 0;
 						serialComm.IsSetPbStartPos = true;
@@ -878,34 +875,32 @@ namespace DALROZA
 				{
 					serialComm.IsFskCsv = true;
 					System.IO.StreamReader streamReader = new System.IO.StreamReader(setparam.sPbFileName, System.Text.Encoding.Default);
-					string text2 = string.Empty;
-					int num2 = 0;
-					for (; streamReader.Peek() >= 0; num2++)
+					string startTime = string.Empty;
+					int lineCount = 0;
+					for (; streamReader.Peek() >= 0; lineCount++)
 					{
-						string text3 = streamReader.ReadLine();
-						if (num2 == 0)
+						string line = streamReader.ReadLine();
+						if (lineCount == 0)
 						{
-							string[] array2 = text3.Split(',');
-							text2 = array2[0];
-							text = array2[1];
+							string[] columns = line.Split(',');
+							startTime = columns[0];
+							widthText = columns[1];
 						}
 					}
 					streamReader.Close();
-					if (text.IndexOf("kHz") != -1)
+					if (widthText.IndexOf("kHz") != -1)
 					{
-						int num3 = int.Parse(text.Replace("kHz", ""));
-						setparam.fsk_width = num3;
+						setparam.fsk_width = int.Parse(widthText.Replace("kHz", ""));
 					}
-					else if (text.IndexOf("MHz") != -1)
+					else if (widthText.IndexOf("MHz") != -1)
 					{
-						int num4 = int.Parse(text.Replace("MHz", ""));
-						setparam.fsk_width = num4 * 1000;
+						setparam.fsk_width = int.Parse(widthText.Replace("MHz", "")) * 1000;
 					}
 					serialComm.PbCount = 0;
 					serialComm.IsSetPbStartPos = true;
 					setparam.pbstartpos = serialComm.readPbData(false, false, 1);
-					DateTime.Parse(text2);
-					maxcount = num2;
+					DateTime.Parse(startTime);
+					maxcount = lineCount;
 				}
 				else if (setparam.sPbFileName.LastIndexOf(".binif") < 0)
 				{
@@ -918,30 +913,30 @@ namespace DALROZA
 					}
 					else
 					{
-						using (System.IO.FileStream fileStream3 = new System.IO.FileStream(setparam.sPbFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
+						using (System.IO.FileStream fileStream = new System.IO.FileStream(setparam.sPbFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read))
 						{
-							if (fileStream3.Length >= 8)
+							if (fileStream.Length >= 8)
 							{
-								byte[] array3 = new byte[8];
-								fileStream3.Read(array3, 0, 8);
+								byte[] timeBytes = new byte[8];
+								fileStream.Read(timeBytes, 0, 8);
 								try
 								{
-									DateTime dateTime2 = DateTime.FromBinary((long)BitConverter.ToUInt64(array3, 0));
-									if (dateTime2.Year > 1900)
+									DateTime time = DateTime.FromBinary((long)BitConverter.ToUInt64(timeBytes, 0));
+									if (time.Year > 1900)
 									{
-										byte[] array4 = new byte[4];
-										fileStream3.Read(array4, 0, array4.Length);
-										int num5 = BitConverter.ToInt32(array4, 0);
-										if (num5 == 769)
+										byte[] identBytes = new byte[4];
+										fileStream.Read(identBytes, 0, identBytes.Length);
+										int ident = BitConverter.ToInt32(identBytes, 0);
+										if (ident == 769)
 										{
 											serialComm.BinReadSize = 16397;
 										}
-										else if ((num5 & 0xF00) == 1024)
+										else if ((ident & 0xF00) == 1024)
 										{
 											serialComm.BinReadSize = 4208;
 											setparam.is2AntIfData = true;
 										}
-										else if ((num5 & 0xF00) == 1280)
+										else if ((ident & 0xF00) == 1280)
 										{
 											serialComm.BinReadSize = 1136;
 											setparam.is2AntIfData = true;
@@ -962,20 +957,19 @@ namespace DALROZA
 							}
 							if (setparam.radarMode == 1)
 							{
-								maxcount = (int)(fileStream3.Length - 112) / serialComm.BinReadSize + 1;
+								maxcount = (int)(fileStream.Length - 112) / serialComm.BinReadSize + 1;
 								if (!setparam.isInfoLogModeFsk)
 								{
-									fileStream3.Seek(fileStream3.Length - serialComm.BinReadSize, System.IO.SeekOrigin.Begin);
-									byte[] array5 = new byte[8];
-									fileStream3.Read(array5, 0, array5.Length);
-									ulong value = BitConverter.ToUInt64(array5, 0);
-									fskEndTm = DateTime.FromBinary((long)value);
+									fileStream.Seek(fileStream.Length - serialComm.BinReadSize, System.IO.SeekOrigin.Begin);
+									byte[] endTimeBytes = new byte[8];
+									fileStream.Read(endTimeBytes, 0, endTimeBytes.Length);
+									fskEndTm = DateTime.FromBinary((long)BitConverter.ToUInt64(endTimeBytes, 0));
 									setFskHistEndTm();
 								}
 							}
 							else
 							{
-								maxcount = (int)fileStream3.Length / serialComm.BinReadSize;
+								maxcount = (int)fileStream.Length / serialComm.BinReadSize;
 							}
 						}
 					}
@@ -993,20 +987,20 @@ namespace DALROZA
 			trackBarPos.Value = setparam.pbstartpos;
 			trim.Startpos = setparam.pbstartpos;
 			trim.Endpos = maxcount - 1;
-			int num6 = maxcount - setparam.pbstartpos - 1;
-			if (num6 < (int)numericUpDownTrimStart.Minimum)
+			int trimMax = maxcount - setparam.pbstartpos - 1;
+			if (trimMax < (int)numericUpDownTrimStart.Minimum)
 			{
-				num6 = (int)numericUpDownTrimStart.Minimum;
+				trimMax = (int)numericUpDownTrimStart.Minimum;
 			}
-			numericUpDownTrimStart.Maximum = num6;
+			numericUpDownTrimStart.Maximum = trimMax;
 			numericUpDownTrimStart.Value = numericUpDownTrimStart.Minimum;
-			num6 = maxcount - setparam.pbstartpos - 1;
-			if (num6 < (int)numericUpDownTrimEnd.Minimum)
+			trimMax = maxcount - setparam.pbstartpos - 1;
+			if (trimMax < (int)numericUpDownTrimEnd.Minimum)
 			{
-				num6 = (int)numericUpDownTrimEnd.Minimum;
+				trimMax = (int)numericUpDownTrimEnd.Minimum;
 			}
-			numericUpDownTrimEnd.Maximum = num6;
-			numericUpDownTrimEnd.Value = num6;
+			numericUpDownTrimEnd.Maximum = trimMax;
+			numericUpDownTrimEnd.Value = trimMax;
 			if (formCam != null)
 			{
 				formCam.PbFrameNum = maxcount - 1;
