@@ -81,7 +81,7 @@ namespace DALROZA
         private bool isMonopulse = false;
         private DateTime fskEndTm;
         private FskSeamless fskSeamless = null;
-        private object[] radarAveNumList = new object[] { (Object)1, (Object)2, (Object)4, (Object)8, (Object)16, (Object)32, (Object)64, (Object)128, (Object)256 };
+        private object[] radarAveNumList = new object[] { 1, 2, 4, 8, 16, 32, 64, 128, 256 };
         private int startMode;
         private int gain6911Ofs = 0;
 

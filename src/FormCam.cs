@@ -213,7 +213,7 @@ namespace DALROZA
                     this.pictureBox1.Image = canBmp;
 
                     //画像数が違う場合の補正値をセット
-                    dPbCoef = ((double)(aviReader.Length)) / ((double)(pbFrameNum));
+                    dPbCoef = aviReader.Length / (double)pbFrameNum;
                }
                 catch (Exception)
                 { 
@@ -230,7 +230,7 @@ namespace DALROZA
             if (aviReader == null) { return; }  //nullならさせない
 
             //PBのタクト数でなく、AVIのフレーム数を求める
-            int tmpNum = (int)(((double)num) * dPbCoef);//画像数が違うので補正
+            int tmpNum = (int)(num * dPbCoef);//画像数が違うので補正
 
             //AVIの画像数を超えないように調整
             if (tmpNum >= aviReader.Length) { tmpNum = (aviReader.Length - 1); }

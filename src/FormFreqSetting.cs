@@ -86,7 +86,7 @@ namespace DALROZA
 			resdata *= 8;
 			resdata |= 1048581;
 			byte[] bcmnd = new byte[6];
-			bcmnd[0] = (byte)0x98;
+			bcmnd[0] = 0x98;
 			bcmnd[1] = (byte)((resdata / 0x1000000) & 0xff);
 			bcmnd[2] = (byte)((resdata / 0x10000) & 0xff);
 			bcmnd[3] = (byte)((resdata / 0x100) & 0xff);

@@ -266,7 +266,7 @@ namespace DALROZA
                     {
                         DataPoint point = new DataPoint();
                         point.IsEmpty = true;
-                        point.XValue = (double)x;
+                        point.XValue = x;
                         point.YValues[0] = 0;
 
                         chart1.Series[2 + k].Points.Add(point);

@@ -195,15 +195,15 @@ namespace DALROZA
                 }
                 ifOfs /= iVal.Length;
                 setparam.ifOffset = (int)ifOfs;
-                if ((decimal)setparam.ifOffset > numericUpDownIfOfs.Maximum)
+                if (setparam.ifOffset > numericUpDownIfOfs.Maximum)
                 {
-                    numericUpDownIfOfs.Maximum = (decimal)setparam.ifOffset;
+                    numericUpDownIfOfs.Maximum = setparam.ifOffset;
                 }
-                if ((decimal)setparam.ifOffset < numericUpDownIfOfs.Minimum)
+                if (setparam.ifOffset < numericUpDownIfOfs.Minimum)
                 {
-                    numericUpDownIfOfs.Minimum = (decimal)setparam.ifOffset;
+                    numericUpDownIfOfs.Minimum = setparam.ifOffset;
                 }
-                numericUpDownIfOfs.Value = (decimal)setparam.ifOffset;
+                numericUpDownIfOfs.Value = setparam.ifOffset;
             }
             chart1.Series[0].Points.Clear();
             for (int i = 0; i < chart1.ChartAreas[0].AxisX.Maximum; i++)

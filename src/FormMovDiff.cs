@@ -308,7 +308,7 @@ namespace DALROZA
         /// </summary>
         private void setGraphAxis()
         {
-            chart1.ChartAreas[0].AxisY.Maximum = (double)(setparam.movDiffGraphYMax * 100);
+            chart1.ChartAreas[0].AxisY.Maximum = setparam.movDiffGraphYMax * 100;
             chart1.ChartAreas[0].AxisY.Interval = chart1.ChartAreas[0].AxisY.Maximum / 2;//3区切りで表示
             chart1.ChartAreas[0].AxisY.MajorGrid.Interval = chart1.ChartAreas[0].AxisY.Maximum / 2;//3区切りで表示
 
@@ -318,7 +318,7 @@ namespace DALROZA
             }
             else
             {
-                chart1.ChartAreas[0].AxisY.Minimum = (double)(-setparam.movDiffGraphYMax * 100);
+                chart1.ChartAreas[0].AxisY.Minimum = -setparam.movDiffGraphYMax * 100;
             }
         }
 

@@ -150,7 +150,7 @@ namespace DALROZA
             files = new string[list.Count];
             for (int i = 0; i < files.Length; i++)
             {
-                files[i] = (string)list[i];
+                files[i] = list[i];
             }
             this.comboBoxInit.Items.AddRange(files);
             this.comboBoxInit.Text = this.setparamOrg.sInitFileName;
@@ -405,7 +405,7 @@ namespace DALROZA
             int num = portList.Length;
             if (portList.Length > 0)
             {
-                this.comboBoxSerialName.Items.AddRange((Object[])portList);
+                this.comboBoxSerialName.Items.AddRange(portList);
             }
             else
             {

@@ -246,8 +246,8 @@ namespace DALROZA
 
         public void calcDelay()
         {
-            judgeNum = (int)(setparam.judgeDelay * 1000 / setparam.commInterval);
-            judgeNumOff = (int)(setparam.judgeDelayOff * 1000 / setparam.commInterval);
+            judgeNum = setparam.judgeDelay * 1000 / setparam.commInterval;
+            judgeNumOff = setparam.judgeDelayOff * 1000 / setparam.commInterval;
         }
 
         private void setRange(int maxp)

@@ -53,7 +53,7 @@ namespace DALROZA
         bool dialogColor(Color cl, ref Color retColor)
         {
             bool ret = false;
-            colorDialog1.Color = Color.FromArgb((int)cl.R, (int)cl.G, (int)cl.B);
+            colorDialog1.Color = Color.FromArgb(cl.R, cl.G, cl.B);
             colorDialog1.FullOpen = true;
             colorDialog1.AnyColor = true;
             colorDialog1.SolidColorOnly = true;
@@ -126,7 +126,7 @@ namespace DALROZA
                 setparam.specDiffColor[0] = cl.R;
                 setparam.specDiffColor[1] = cl.G;
                 setparam.specDiffColor[2] = cl.B;
-                panelSpecDiffColor.BackColor = Color.FromArgb((int)cl.R,(int)cl.G, (int)cl.B);
+                panelSpecDiffColor.BackColor = Color.FromArgb(cl.R, cl.G, cl.B);
                 setGraph();
             }
         }

@@ -85,7 +85,7 @@ namespace DALROZA
                 while (binLength >= 1)
                 {
                     byte[] syncByte = new byte[1];
-                    fsBin.Read(syncByte, 0, (int)Math.Min(1, binLength));
+                    fsBin.Read(syncByte, 0, Math.Min(1, binLength));
                     binLength -= 1;
                     if (syncByte[0] != 0x1)
                     {
@@ -106,13 +106,13 @@ namespace DALROZA
                 DateTime dt = startDt + ts;
 
                 byte[] dataByte = new byte[16384 + offset];
-                fsBin.Read(dataByte, 0, (int)Math.Min(16384 + offset, binLength));
+                fsBin.Read(dataByte, 0, Math.Min(16384 + offset, binLength));
                 binLength -= (16384 + offset);
 
                 if (dataByte[dataByte.Length - 1] == 0xF2)
                 {
                     byte[] dtbinary = BitConverter.GetBytes(dt.ToBinary());
-                    byte[] PRF = BitConverter.GetBytes((int)768);
+                    byte[] PRF = BitConverter.GetBytes(768);
                     byte[] makeData1 = new byte[16384];
                     for (int i = 0; i < 1024; i++)
                     {
@@ -157,7 +157,7 @@ namespace DALROZA
                     dt = startDt + ts;
 
                     byte[] dtbinary2 = BitConverter.GetBytes(dt.ToBinary());
-                    byte[] PRF2 = BitConverter.GetBytes((int)768);
+                    byte[] PRF2 = BitConverter.GetBytes(768);
                     byte[] makeData2 = new byte[16384];
                     for (int i = 0; i < 1024; i++)
                     {

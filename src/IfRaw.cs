@@ -208,26 +208,26 @@ namespace DALROZA
         private Boolean setDataNum()
         {
             //ifrawデータ取得データ数設定コマンド
-            bCommand[0] = (byte)176;
+            bCommand[0] = 176;
             if (setparam.GuiFftDataSize == 32)
             {
-                bCommand[1] = (byte)0;
+                bCommand[1] = 0;
             }
             else if (setparam.GuiFftDataSize == 64)
             {
-                bCommand[1] = (byte)1;
+                bCommand[1] = 1;
             }
             else if (setparam.GuiFftDataSize == 128)
             {
-                bCommand[1] = (byte)2;
+                bCommand[1] = 2;
             }
             else if (setparam.GuiFftDataSize == 512)
             {
-                bCommand[1] = (byte)4;
+                bCommand[1] = 4;
             }
             else//256
             {
-                bCommand[1] = (byte)3;
+                bCommand[1] = 3;
             }
             bCommand[2] = (byte)setparam.sweepInterval;
             datanum = setparam.GuiFftDataSize * 4 * 2 + 4;
@@ -320,16 +320,16 @@ namespace DALROZA
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + tmpLp * 2];            //受信データのMSB
                 tmpbyt[0] = tmpReceived2[i + 2 + tmpLp * 2 + 1];        //受信データのLSB
-                tmpd5f[tmpLp] = (double)BitConverter.ToInt16(tmpbyt, 0);//バイト配列からint16型に変換
-                radarProc.DatadIF1Q[tmpLp] = (double)tmpd5f[tmpLp];     //左9_5
+                tmpd5f[tmpLp] = BitConverter.ToInt16(tmpbyt, 0);//バイト配列からint16型に変換
+                radarProc.DatadIF1Q[tmpLp] = tmpd5f[tmpLp];     //左9_5
             }
 
             for (int tmpLp = 0; tmpLp < dddatanum; tmpLp++)
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + chBytes + tmpLp * 2];
                 tmpbyt[0] = tmpReceived2[i + 2 + chBytes + tmpLp * 2 + 1];
-                tmpd5s[tmpLp] = (double)BitConverter.ToInt16(tmpbyt, 0);
-                radarProc.DatadIF1I[tmpLp] = (double)tmpd5s[tmpLp];     //左9_3
+                tmpd5s[tmpLp] = BitConverter.ToInt16(tmpbyt, 0);
+                radarProc.DatadIF1I[tmpLp] = tmpd5s[tmpLp];     //左9_3
             }
 
 
@@ -337,16 +337,16 @@ namespace DALROZA
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + chBytes * 2 + tmpLp * 2];
                 tmpbyt[0] = tmpReceived2[i + 2 + chBytes * 2 + tmpLp * 2 + 1];
-                tmpd5s[tmpLp] = (double)BitConverter.ToInt16(tmpbyt, 0);
-                radarProc.DatadIF2Q[tmpLp] = (double)tmpd5s[tmpLp];     //右9_5
+                tmpd5s[tmpLp] = BitConverter.ToInt16(tmpbyt, 0);
+                radarProc.DatadIF2Q[tmpLp] = tmpd5s[tmpLp];     //右9_5
             }
 
             for (int tmpLp = 0; tmpLp < dddatanum; tmpLp++)
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + chBytes * 3 + tmpLp * 2];
                 tmpbyt[0] = tmpReceived2[i + 2 + chBytes * 3 + tmpLp * 2 + 1];
-                tmpd5s[tmpLp] = (double)BitConverter.ToInt16(tmpbyt, 0);
-                radarProc.DatadIF2I[tmpLp] = (double)tmpd5s[tmpLp];     //右9_3
+                tmpd5s[tmpLp] = BitConverter.ToInt16(tmpbyt, 0);
+                radarProc.DatadIF2I[tmpLp] = tmpd5s[tmpLp];     //右9_3
             }
             receiveData.Invoke();//受信
             //if 文　z0コマンド
@@ -380,7 +380,7 @@ namespace DALROZA
         private bool radarCommand_Z()
         {
             byte[] bmsgHdr = new byte[1];
-            bmsgHdr[0] = (byte)122;//「z」
+            bmsgHdr[0] = 122;//「z」
             return writeCommand(bmsgHdr);
         }
         /// <summary>
@@ -390,7 +390,7 @@ namespace DALROZA
         private bool radarCommand_0()
         {
             byte[] bmsgHdr = new byte[1];
-            bmsgHdr[0] = (byte)48;//「0」
+            bmsgHdr[0] = 48;//「0」
             return writeCommand(bmsgHdr);
         }
 
@@ -437,15 +437,15 @@ namespace DALROZA
 
             // 1.コマンド参照モード 「古いバージョンFw用」
             byte[] bComRef = new byte[1];
-            bComRef[0] = (byte)126;//「~」
+            bComRef[0] = 126;//「~」
             writeCommand(bComRef);
 
             //超過コマンド
             byte FftCommand = 0;
             if (setparam.isGuiFft)
             {
-                if (setparam.GuiFftDataSize == 512) { FftCommand = (byte)0x55; }
-                else { FftCommand = (byte)0x44; }
+                if (setparam.GuiFftDataSize == 512) { FftCommand = 0x55; }
+                else { FftCommand = 0x44; }
             }
             else
             {
@@ -489,7 +489,7 @@ namespace DALROZA
             {
                 // 1.加算処理回数指定「和を取る回数コマンド」
                 byte[] bmsgHdr = new byte[1];
-                bmsgHdr[0] = (byte)103;//「g」
+                bmsgHdr[0] = 103;//「g」
                 writeCommand(bmsgHdr);
                 System.Threading.Thread.Sleep(50);
 
@@ -544,7 +544,7 @@ namespace DALROZA
         private bool radarCommand_V()
         {
             byte[] bmsgHdr = new byte[1];
-            bmsgHdr[0] = (byte)86;//「V」
+            bmsgHdr[0] = 86;//「V」
             return writeCommand(bmsgHdr);
         }
         /// <summary>
@@ -554,7 +554,7 @@ namespace DALROZA
         private bool radarCommand_c()
         {
             byte[] bmsgHdr = new byte[1];
-            bmsgHdr[0] = (byte)99;//「c」
+            bmsgHdr[0] = 99;//「c」
             return writeCommand(bmsgHdr);
         }
         /// <summary>
@@ -564,7 +564,7 @@ namespace DALROZA
         private bool radarCommand_ifraw_Stop()
         {
             byte[] bmsgHdr = new byte[1];
-            bmsgHdr[0] = (byte)177;//0xB1
+            bmsgHdr[0] = 177;//0xB1
             return writeCommand(bmsgHdr);
         }
 

@@ -1138,28 +1138,28 @@ namespace DALROZA
                 b[1] = rawdat[2 + idx * 2];
                 b[0] = rawdat[2 + idx * 2 + 1];
                 If1q[idx] = BitConverter.ToInt16(b, 0);
-                dIF1Q[idx] = (double)If1q[idx];
+                dIF1Q[idx] = If1q[idx];
             }
             for (int idx = 0; idx < 512; idx++)
             {
                 b[1] = rawdat[2050 + idx * 2];
                 b[0] = rawdat[2050 + idx * 2 + 1];
                 If2q[idx] = BitConverter.ToInt16(b, 0);
-                dIF2Q[idx] = (double)If2q[idx];
+                dIF2Q[idx] = If2q[idx];
             }
             for (int idx = 0; idx < 512; idx++)
             {
                 b[1] = rawdat[3074 + idx * 2];
                 b[0] = rawdat[3074 + idx * 2 + 1];
                 If2i[idx] = BitConverter.ToInt16(b, 0);
-                dIF2I[idx] = (double)If2i[idx];
+                dIF2I[idx] = If2i[idx];
             }
             for (int idx = 0; idx < 512; idx++)
             {
                 b[1] = rawdat[1026 + idx * 2];
                 b[0] = rawdat[1026 + idx * 2 + 1];
                 If1i[idx] = BitConverter.ToInt16(b, 0);
-                dIF1I[idx] = (double)If1i[idx];
+                dIF1I[idx] = If1i[idx];
             }
 
             fftProcess.If1 = dIF1Q;

@@ -274,56 +274,56 @@ namespace DALROZA
             for (int i = 0; i < 1024; i++)
             {
                 byte[] tmp2 = new byte[2];
-                tmp2[1] = (byte)rawData[point++];
-                tmp2[0] = (byte)rawData[point++];
+                tmp2[1] = rawData[point++];
+                tmp2[0] = rawData[point++];
                 Int16 num = BitConverter.ToInt16(tmp2, 0); // 20210622 符号付き整数に修正
                 fsk_ch1f1i[i] = num;
 
                 byte[] tmp3 = new byte[2];
-                tmp3[1] = (byte)rawData[point++];
-                tmp3[0] = (byte)rawData[point++];
+                tmp3[1] = rawData[point++];
+                tmp3[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp3, 0); // 20210622 符号付き整数に修正
                 fsk_ch1f2i[i] = num;
 
                 byte[] tmp4 = new byte[2];
-                tmp4[1] = (byte)rawData[point++];
-                tmp4[0] = (byte)rawData[point++];
+                tmp4[1] = rawData[point++];
+                tmp4[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp4, 0); // 20210622 符号付き整数に修正
                 fsk_ch1f1q[i] = num;
 
                 byte[] tmp5 = new byte[2];
-                tmp5[1] = (byte)rawData[point++];
-                tmp5[0] = (byte)rawData[point++];
+                tmp5[1] = rawData[point++];
+                tmp5[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp5, 0); // 20210622 符号付き整数に修正
                 fsk_ch1f2q[i] = num;
 
                 byte[] tmp6 = new byte[2];
-                tmp6[1] = (byte)rawData[point++];
-                tmp6[0] = (byte)rawData[point++];
+                tmp6[1] = rawData[point++];
+                tmp6[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp6, 0); // 20210622 符号付き整数に修正
                 fsk_ch2f1i[i] = num;
 
                 byte[] tmp7 = new byte[2];
-                tmp7[1] = (byte)rawData[point++];
-                tmp7[0] = (byte)rawData[point++];
+                tmp7[1] = rawData[point++];
+                tmp7[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp7, 0); // 20210622 符号付き整数に修正
                 fsk_ch2f2i[i] = num;
 
                 byte[] tmp8 = new byte[2];
-                tmp8[1] = (byte)rawData[point++];
-                tmp8[0] = (byte)rawData[point++];
+                tmp8[1] = rawData[point++];
+                tmp8[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp8, 0); // 20210622 符号付き整数に修正
                 fsk_ch2f1q[i] = num;
 
                 byte[] tmp9 = new byte[2];
-                tmp9[1] = (byte)rawData[point++];
-                tmp9[0] = (byte)rawData[point++];
+                tmp9[1] = rawData[point++];
+                tmp9[0] = rawData[point++];
                 num = BitConverter.ToInt16(tmp9, 0); // 20210622 符号付き整数に修正
                 fsk_ch2f2q[i] = num;
             }
 
             //LogSaveON/OFF情報
-            isSdLogsave = (int)rawData[point];
+            isSdLogsave = rawData[point];
             #endregion
 
         }

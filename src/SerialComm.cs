@@ -1295,7 +1295,7 @@ namespace DALROZA
 		private void writeBinPhaseOfs(byte[] btm, FileStream fsb)
 		{
 			fsb.Write(btm, 0, btm.Length);
-			byte[] bcmnd = BitConverter.GetBytes((Int32)1);
+			byte[] bcmnd = BitConverter.GetBytes(1);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			byte[] bl = BitConverter.GetBytes(setparam.dPhase0Can);
 			byte[] bs = new byte[3172];
@@ -1309,7 +1309,7 @@ namespace DALROZA
 		private void writeBinPhaseOfs512(byte[] btm, FileStream fsb)
 		{
 			fsb.Write(btm, 0, btm.Length);
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(256+1));
+			byte[] bcmnd = BitConverter.GetBytes(256 + 1);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			byte[] bl = BitConverter.GetBytes(setparam.dPhase0Can);
 			byte[] bs = new byte[8292];
@@ -1323,7 +1323,7 @@ namespace DALROZA
 		private void writeBinPhaseOfs642Ant(byte[] btm, FileStream fsb)
 		{
 			fsb.Write(btm, 0, btm.Length);
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(256*5+1));
+			byte[] bcmnd = BitConverter.GetBytes(256 * 5 + 1);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			byte[] bl = new byte[1124];
 			fsb.Write(bl, 0, bl.Length);
@@ -1334,12 +1334,12 @@ namespace DALROZA
 		private void writeBinSpecDiff642Ant(byte[] btm, FileStream fsb)
 		{
 			fsb.Write(btm, 0, btm.Length);
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(256 * 5 + 2));
+			byte[] bcmnd = BitConverter.GetBytes(256 * 5 + 2);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			byte[] bl = new byte[1124];
 			fsb.Write(bl, 0, bl.Length);
 			fsb.Write(btm, 0, btm.Length);
-			bcmnd = BitConverter.GetBytes((Int32)(256 * 5 + 3));
+			bcmnd = BitConverter.GetBytes(256 * 5 + 3);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			bl = new byte[1124];
 			fsb.Write(bl, 0, bl.Length);
@@ -1350,7 +1350,7 @@ namespace DALROZA
 		private void writeBinPhaseOfs2Ant(byte[] btm, FileStream fsb)
 		{
 			fsb.Write(btm, 0, btm.Length);
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(1024 + 1));
+			byte[] bcmnd = BitConverter.GetBytes(1024 + 1);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			byte[] bl = BitConverter.GetBytes(setparam.dPhase0Can);
 			byte[] bs = new byte[4196];
@@ -1375,7 +1375,7 @@ namespace DALROZA
 			}
 
 			// 識別コード
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(2));
+			byte[] bcmnd = BitConverter.GetBytes(2);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			// データ書き込み
 			byte[] bs = new byte[3172];
@@ -1384,7 +1384,7 @@ namespace DALROZA
 
 			fsb.Write(btm, 0, btm.Length);
 			// 識別コード
-			bcmnd = BitConverter.GetBytes((Int32)(3));
+			bcmnd = BitConverter.GetBytes(3);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			// データ書き込み
 			bs = new byte[3172];
@@ -1399,7 +1399,7 @@ namespace DALROZA
 			fsb.Write(btm, 0, btm.Length);
 
 			// 識別コード
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(256 + 2));
+			byte[] bcmnd = BitConverter.GetBytes(256 + 2);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			// データ書き込み
 			byte[] bs = new byte[8292];
@@ -1407,7 +1407,7 @@ namespace DALROZA
 
 			fsb.Write(btm, 0, btm.Length);
 			// 識別コード
-			bcmnd = BitConverter.GetBytes((Int32)(256 + 3));
+			bcmnd = BitConverter.GetBytes(256 + 3);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			// データ書き込み
 			bs = new byte[8292];
@@ -1429,7 +1429,7 @@ namespace DALROZA
 			}
 
 			// 識別コード
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(1024 + 2));
+			byte[] bcmnd = BitConverter.GetBytes(1024 + 2);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			// データ書き込み
 			byte[] bs = new byte[4196];
@@ -1438,7 +1438,7 @@ namespace DALROZA
 
 			fsb.Write(btm, 0, btm.Length);
 			// 識別コード
-			bcmnd = BitConverter.GetBytes((Int32)(1024 + 3));
+			bcmnd = BitConverter.GetBytes(1024 + 3);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 			// データ書き込み
 			bs = new byte[4196];
@@ -1478,7 +1478,7 @@ namespace DALROZA
 		{
 			fsb.Write(btm, 0, btm.Length);
 
-			byte[] bcmnd = BitConverter.GetBytes((Int32)(768+1));
+			byte[] bcmnd = BitConverter.GetBytes(768 + 1);
 			fsb.Write(bcmnd, 0, bcmnd.Length);
 
 			byte[] bop = makeBinFsk();
@@ -2175,7 +2175,7 @@ namespace DALROZA
 		private void setNearSetWrite()
 		{
 			byte[] bcmnd = new byte[1];
-			bcmnd[0] = (byte)0x81;
+			bcmnd[0] = 0x81;
 			rcvDataList.Clear();
 			// コマンド送信
 			writeByteData(bcmnd);
@@ -2263,13 +2263,13 @@ namespace DALROZA
 				switch (gain)
 				{
 					case 0:
-						cmdbuf[0] = (byte)0x93;
+						cmdbuf[0] = 0x93;
 						break;
 					case 1:
-						cmdbuf[0] = (byte)0x94;
+						cmdbuf[0] = 0x94;
 						break;
 					default: /* 省略可 */
-						cmdbuf[0] = (byte)0x95;
+						cmdbuf[0] = 0x95;
 						break;
 				}
 			}
@@ -2278,13 +2278,13 @@ namespace DALROZA
 				switch (gain)
 				{
 					case 0:
-						cmdbuf[0] = (byte)0x90;
+						cmdbuf[0] = 0x90;
 						break;
 					case 1:
-						cmdbuf[0] = (byte)0x91;
+						cmdbuf[0] = 0x91;
 						break;
 					default: /* 省略可 */
-						cmdbuf[0] = (byte)0x92;
+						cmdbuf[0] = 0x92;
 						break;
 				}
 			}
@@ -2307,7 +2307,7 @@ namespace DALROZA
 				int resdata = (int)(setparam.fsk_width * 8.738);
 				resdata *= 8;
 				resdata |= 1048581;
-				bcmnd[0] = (byte)0x98;
+				bcmnd[0] = 0x98;
 				bcmnd[1] = (byte)((resdata / 0x1000000) & 0xff);
 				bcmnd[2] = (byte)((resdata / 0x10000) & 0xff);
 				bcmnd[3] = (byte)((resdata / 0x100) & 0xff);
@@ -2338,7 +2338,7 @@ namespace DALROZA
 				int resdata = (int)(setparam.fsk_width * 8.738);
 				resdata *= 8;
 				resdata |= 1048581;
-				bcmnd[0] = (byte)0x98;
+				bcmnd[0] = 0x98;
 				bcmnd[1] = (byte)((resdata / 0x1000000) & 0xff);
 				bcmnd[2] = (byte)((resdata / 0x10000) & 0xff);
 				bcmnd[3] = (byte)((resdata / 0x100) & 0xff);
@@ -2448,9 +2448,9 @@ namespace DALROZA
 			this.rcvDataLength = 0;
 			this.rcvDataList.Clear();
 			if (setparam.GuiFftDataSize == 4)
-				bcmnd[0] = (byte)0xB4;
+				bcmnd[0] = 0xB4;
 			else
-				bcmnd[0] = (byte)0xB3;
+				bcmnd[0] = 0xB3;
 			writeByteData(bcmnd);
 		}
 		/// <summary>
@@ -2671,11 +2671,11 @@ namespace DALROZA
 			Array.Copy(BitConverter.GetBytes((UInt16)(setparam.commInterval / 20)), 0, bb, 0, 2);
 			if (setparam.radarMode == 1)
 			{
-				Array.Copy(BitConverter.GetBytes((Int32)(768 + 1)), 0, bb, 2, 4);
+				Array.Copy(BitConverter.GetBytes(768 + 1), 0, bb, 2, 4);
 			}
 			else
 			{
-				Array.Copy(BitConverter.GetBytes((Int32)(1024)), 0, bb, 2, 4);
+				Array.Copy(BitConverter.GetBytes(1024), 0, bb, 2, 4);
 			}
 			DateTime dt = DateTime.Now;
 			Array.Copy(BitConverter.GetBytes(dt.ToBinary()), 0, bb, 6, 8);
@@ -2709,7 +2709,7 @@ namespace DALROZA
 			Thread.Sleep(50);
 			byte[] bb = new byte[140];
 			Array.Copy(BitConverter.GetBytes((UInt16)0), 0, bb, 0, 2);
-			Array.Copy(BitConverter.GetBytes((Int32)(1024)), 0, bb, 2, 4);
+			Array.Copy(BitConverter.GetBytes(1024), 0, bb, 2, 4);
 			DateTime dt = DateTime.Now;
 			Array.Copy(BitConverter.GetBytes(dt.ToBinary()), 0, bb, 6, 8);
 			string ss = dt.Year.ToString("0000") + dt.Month.ToString("00") + dt.Day.ToString("00") + "_" + dt.Hour.ToString("00") + dt.Minute.ToString("00") + dt.Second.ToString("00");
@@ -2761,7 +2761,7 @@ namespace DALROZA
 		private void radarCommand_pllfmcw()
 		{
 			byte[] bcmnd = new byte[1];
-			bcmnd[0] = (byte)0x99;
+			bcmnd[0] = 0x99;
 			for (int i = 0; i < 8; i++)
 			{
 				writeByteData(bcmnd);
@@ -2794,7 +2794,7 @@ namespace DALROZA
 		private void radarCommand_pllfmcwRead()
 		{
 			byte[] bcmnd = new byte[1];
-			bcmnd[0] = (byte)0x9B;
+			bcmnd[0] = 0x9B;
 			writeByteData(bcmnd);
 		}
 
@@ -2804,7 +2804,7 @@ namespace DALROZA
 		private void radarCommand_pllfsk()
 		{
 			byte[] bcmnd = new byte[1];
-			bcmnd[0] = (byte)0x98;
+			bcmnd[0] = 0x98;
 			for (int i = 0; i < 8; i++)
 			{
 				writeByteData(bcmnd);
@@ -2836,7 +2836,7 @@ namespace DALROZA
 		private void radarCommand_pllfskRead()
 		{
 			byte[] bcmnd = new byte[1];
-			bcmnd[0] = (byte)0x9A;
+			bcmnd[0] = 0x9A;
 			writeByteData(bcmnd);
 		}
 

@@ -152,7 +152,7 @@ namespace DALROZA
 			}
 
 			int avistart = startpos - setparam.pbstartpos;
-			double ddd = (double)aviReader.Length / (double)maxcount; //frame数/cycle数
+			double ddd = aviReader.Length / (double)maxcount; //frame数/cycle数
 			rcnt = (int)(rcnt * ddd);
 			avistart = (int)(avistart * ddd);
 			//pbCountの総数と動画ファイルのフレーム数(編集前)は同値 cycleの総数 = pbCountの総数

@@ -41,8 +41,8 @@ namespace DALROZA{
                 csvSaveIntNum=(long)((setparam.autoCsvSaveIntervalHour*60*60
                     +setparam.autoCsvSaveIntervalMin*60
                     +setparam.autoCsvSaveIntervalSec)*1000/setparam.commInterval);
-                csvSplitIntNum= (long)((setparam.autoCsvSplitIntervalHour * 60 * 60
-                    + setparam.autoCsvSplitIntervalMin * 60) * 1000 / setparam.commInterval);
+                csvSplitIntNum= (setparam.autoCsvSplitIntervalHour * 60 * 60
+                    + setparam.autoCsvSplitIntervalMin * 60) * 1000 / setparam.commInterval;
 
                 csvSaveIntCnt = csvSaveIntNum;
                 csvSplitIntCnt = 0;
