@@ -129,13 +129,13 @@ namespace DALROZA
                     System.IO.File.Copy(this.textBoxBinFile.Text, bindir);
                 }
 
-                string icbin1bin2a = this.textBoxBinFile.Text.Replace(".bin", "_t.dat");
-                string icbin1bin2b = bindir.Replace(".bin", "_t.dat");
-                if (System.IO.File.Exists(icbin1bin2a))
+                string tDatFile = this.textBoxBinFile.Text.Replace(".bin", "_t.dat");
+                string tDatCopy = bindir.Replace(".bin", "_t.dat");
+                if (System.IO.File.Exists(tDatFile))
                 {
-                    if (!System.IO.File.Exists(icbin1bin2b))
+                    if (!System.IO.File.Exists(tDatCopy))
                     {
-                        System.IO.File.Copy(icbin1bin2a, icbin1bin2b);
+                        System.IO.File.Copy(tDatFile, tDatCopy);
                     }
                 }
 
@@ -148,7 +148,7 @@ namespace DALROZA
                 {
                     if (setparam.radarMode == 0) // case:SD
                     {
-                        csv.BinFileName_t = icbin1bin2b;
+                        csv.BinFileName_t = tDatCopy;
                         csv.writeCsv();
                     }
                     else // case:FSK
@@ -196,13 +196,13 @@ namespace DALROZA
                     System.IO.File.Copy(this.textBoxBinFile.Text, bindir);
                 }
 
-                string icbin1bin2a = this.textBoxBinFile.Text.Replace(".bin", "_t.dat");
-                string icbin1bin2b = bindir.Replace(".bin", "_t.dat");
-                if (System.IO.File.Exists(icbin1bin2a))
+                string tDatFile = this.textBoxBinFile.Text.Replace(".bin", "_t.dat");
+                string tDatCopy = bindir.Replace(".bin", "_t.dat");
+                if (System.IO.File.Exists(tDatFile))
                 {
-                    if (!System.IO.File.Exists(icbin1bin2b))
+                    if (!System.IO.File.Exists(tDatCopy))
                     {
-                        System.IO.File.Copy(icbin1bin2a, icbin1bin2b);
+                        System.IO.File.Copy(tDatFile, tDatCopy);
                     }
                 }
 
@@ -215,7 +215,7 @@ namespace DALROZA
                 {
                     if (setparam.radarMode == 0) // case:SD
                     {
-                        csv.BinFileName_t = icbin1bin2b;
+                        csv.BinFileName_t = tDatCopy;
                         csv.writeCsv();
                     }
                     else // case:FSK
@@ -268,13 +268,13 @@ namespace DALROZA
                 return;
             }
 
-            string icbin1bin2a = this.textBoxBinFile.Text.Replace(".bin", "_t.dat");
-            string icbin1bin2b = bindir.Replace(".bin", "_t.dat");
-            if (System.IO.File.Exists(icbin1bin2a))
+            string tDatFile = this.textBoxBinFile.Text.Replace(".bin", "_t.dat");
+            string tDatCopy = bindir.Replace(".bin", "_t.dat");
+            if (System.IO.File.Exists(tDatFile))
             {
-                if (!System.IO.File.Exists(icbin1bin2b))
+                if (!System.IO.File.Exists(tDatCopy))
                 {
-                    System.IO.File.Copy(icbin1bin2a, icbin1bin2b);
+                    System.IO.File.Copy(tDatFile, tDatCopy);
                 }
             }
 
@@ -282,7 +282,7 @@ namespace DALROZA
             setparam.isSpecDiffAbs = false;
             
             csv.BinFileName = bindir;
-            csv.BinFileName_t = icbin1bin2b;
+            csv.BinFileName_t = tDatCopy;
             if (setparam.isInfoLogMode || setparam.isInfoLogModeFsk)
             {
                 csv.writeCsvInfo();

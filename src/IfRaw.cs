@@ -305,8 +305,8 @@ namespace DALROZA
             bIfRawdat = tmpReceived2.Skip(i + datanum).ToArray();//パケット以降の残りデータを次回用に保持
 
 
-            int dddatanum = (datanum - 4) / 8;//2bytes*4成分
-            int chBytes = dddatanum * 2;//1成分あたりのバイト数
+            int sampleNum = (datanum - 4) / 8;//2bytes*4成分
+            int chBytes = sampleNum * 2;//1成分あたりのバイト数
 
             double[] tmpd5f;
             double[] tmpd5s;
@@ -314,9 +314,9 @@ namespace DALROZA
 
             //受信データは各成分2バイトでMSBが先に送られる。
             //tmpbytはMSB+LSBで調整してる。これをtmpd5fに入れてる。
-            tmpd5f = new double[dddatanum];
-            tmpd5s = new double[dddatanum];
-            for (int tmpLp = 0; tmpLp < dddatanum; tmpLp++)
+            tmpd5f = new double[sampleNum];
+            tmpd5s = new double[sampleNum];
+            for (int tmpLp = 0; tmpLp < sampleNum; tmpLp++)
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + tmpLp * 2];            //受信データのMSB
                 tmpbyt[0] = tmpReceived2[i + 2 + tmpLp * 2 + 1];        //受信データのLSB
@@ -324,7 +324,7 @@ namespace DALROZA
                 radarProc.DatadIF1Q[tmpLp] = tmpd5f[tmpLp];     //左9_5
             }
 
-            for (int tmpLp = 0; tmpLp < dddatanum; tmpLp++)
+            for (int tmpLp = 0; tmpLp < sampleNum; tmpLp++)
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + chBytes + tmpLp * 2];
                 tmpbyt[0] = tmpReceived2[i + 2 + chBytes + tmpLp * 2 + 1];
@@ -333,7 +333,7 @@ namespace DALROZA
             }
 
 
-            for (int tmpLp = 0; tmpLp < dddatanum; tmpLp++)
+            for (int tmpLp = 0; tmpLp < sampleNum; tmpLp++)
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + chBytes * 2 + tmpLp * 2];
                 tmpbyt[0] = tmpReceived2[i + 2 + chBytes * 2 + tmpLp * 2 + 1];
@@ -341,7 +341,7 @@ namespace DALROZA
                 radarProc.DatadIF2Q[tmpLp] = tmpd5s[tmpLp];     //右9_5
             }
 
-            for (int tmpLp = 0; tmpLp < dddatanum; tmpLp++)
+            for (int tmpLp = 0; tmpLp < sampleNum; tmpLp++)
             {
                 tmpbyt[1] = tmpReceived2[i + 2 + chBytes * 3 + tmpLp * 2];
                 tmpbyt[0] = tmpReceived2[i + 2 + chBytes * 3 + tmpLp * 2 + 1];

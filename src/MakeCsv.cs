@@ -888,17 +888,17 @@ namespace DALROZA
                 }
 
                 // Peak List
-                int wkInt = radarProc.PeakList.Count;
-                if (wkInt > 7)
+                int peakNum = radarProc.PeakList.Count;
+                if (peakNum > 7)
                 {
-                    wkInt = 7;
+                    peakNum = 7;
                 }
-                string wkFormat = "F" + setparam.targetListRangeDecimalPlaces.ToString("0");
+                string rangeFormat = "F" + setparam.targetListRangeDecimalPlaces.ToString("0");
                 for (int i = 0; i < 8; i++)
                 {
-                    if (wkInt > i)
+                    if (peakNum > i)
                     {
-                        strDay = strDay + "," + (radarProc.PeakList[i].x).ToString(wkFormat);
+                        strDay = strDay + "," + (radarProc.PeakList[i].x).ToString(rangeFormat);
                         strDay = strDay + "," + (radarProc.PeakList[i].lev).ToString();
                     }
                     else
@@ -937,10 +937,10 @@ namespace DALROZA
         {
             var sbcsv = new StringBuilder();
             sbcsv.Append(ss);
-            string wkStr = "F" + setparam.targetListRangeDecimalPlaces.ToString("0");
+            string rangeFormat = "F" + setparam.targetListRangeDecimalPlaces.ToString("0");
             for (int x = 0; x < peakList.Count; x++)
             {
-                sbcsv.Append("," + peakList[x].x.ToString(wkStr) + "," + peakList[x].lev.ToString() + "," + peakList[x].phase.ToString());
+                sbcsv.Append("," + peakList[x].x.ToString(rangeFormat) + "," + peakList[x].lev.ToString() + "," + peakList[x].phase.ToString());
             }
             sbcsv.AppendLine("");
             StreamWriter sr = new StreamWriter(sCsvTarget, true, Encoding.GetEncoding("utf-8"));//csvファイル追加

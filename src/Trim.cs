@@ -152,9 +152,9 @@ namespace DALROZA
 			}
 
 			int avistart = startpos - setparam.pbstartpos;
-			double ddd = aviReader.Length / (double)maxcount; //frame数/cycle数
-			rcnt = (int)(rcnt * ddd);
-			avistart = (int)(avistart * ddd);
+			double framesPerCycle = aviReader.Length / (double)maxcount; //frame数/cycle数
+			rcnt = (int)(rcnt * framesPerCycle);
+			avistart = (int)(avistart * framesPerCycle);
 			//pbCountの総数と動画ファイルのフレーム数(編集前)は同値 cycleの総数 = pbCountの総数
 			//編集前後の動画の倍数 = 動画ファイルのフレーム(編・動画)数(編集後)/pbCount(編集前)の総数
 
