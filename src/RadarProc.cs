@@ -960,8 +960,8 @@ namespace DALROZA
                         tmpif1[i] -= tmpif2[i];
                         tmpif3[i] -= tmpif4[i];
                     }
-                    fftProcess.If1 = tmpif1;
-                    fftProcess.If2 = tmpif3;
+                    fftProcess.If1 = tmpif3;    //fftAngle: If1 = Q, If2 = I
+                    fftProcess.If2 = tmpif1;
                 }
                 else
                 {
@@ -1030,47 +1030,54 @@ namespace DALROZA
                         fftProcess.If2 = dIF1Q;
                     }
                 }
-                fftProcess.If1 = dIF1Q;
-                fftProcess.If2 = dIF1I;
-                fftProcess.If3 = dIF2Q;
-                fftProcess.If4 = dIF2I;
-                fftProcess.fftAngle();
-                Array.Copy(fftProcess.Outphase, dPHASE, fftProcess.Outphase.Length);
-
-                if (setparam.threshProcSel == 0)
+                //旧方式FFTのときはその結果(dSPEC, dPHASE)を使う
+                if (setparam.is4Phase || !setparam.isFftSel || setparam.isFftQData)
                 {
-                    for (int i = 0; i < fftProcess.Outfft.Length; i++)
+                    if (!setparam.is4Phase)
                     {
-                        double x;
-                        x = fftProcess.Outfft[i];
-                        x *= setparam.tbGain * 0.1;
-                        dSPECwoThresh[i] = x;
-                        if (x <= setparam.tbThresh)
-                        {
-                            x = 0;
-                        }
-                        dSPEC[i] = x;
+                        fftProcess.If1 = dIF1Q;
+                        fftProcess.If2 = dIF1I;
                     }
-                }
-                else
-                {
-                    for (int i = 0; i < fftProcess.Outfft.Length; i++)
+                    fftProcess.If3 = dIF2Q;
+                    fftProcess.If4 = dIF2I;
+                    fftProcess.fftAngle();
+                    Array.Copy(fftProcess.Outphase, dPHASE, fftProcess.Outphase.Length);
+
+                    if (setparam.threshProcSel == 0)
                     {
-                        double x;
-
-                        x = fftProcess.Outfft[i];
-                        x *= setparam.tbGain * 0.1;			//x0.1で設定分が取引くえるデフォルト設定は１なので10
-                        dSPECwoThresh[i] = x;
-                        x -= setparam.tbThresh;
-                        if (x < 0)
+                        for (int i = 0; i < fftProcess.Outfft.Length; i++)
                         {
-                            x = 0;
+                            double x;
+                            x = fftProcess.Outfft[i];
+                            x *= setparam.tbGain * 0.1;
+                            dSPECwoThresh[i] = x;
+                            if (x <= setparam.tbThresh)
+                            {
+                                x = 0;
+                            }
+                            dSPEC[i] = x;
                         }
-                        dSPEC[i] = x;
-
                     }
+                    else
+                    {
+                        for (int i = 0; i < fftProcess.Outfft.Length; i++)
+                        {
+                            double x;
+
+                            x = fftProcess.Outfft[i];
+                            x *= setparam.tbGain * 0.1;			//x0.1で設定分が取引くえるデフォルト設定は１なので10
+                            dSPECwoThresh[i] = x;
+                            x -= setparam.tbThresh;
+                            if (x < 0)
+                            {
+                                x = 0;
+                            }
+                            dSPEC[i] = x;
+
+                        }
+                    }
+                    Array.Copy(fftProcess.Outphase, dPHASE, fftProcess.Outphase.Length);
                 }
-                Array.Copy(fftProcess.Outphase, dPHASE, fftProcess.Outphase.Length);
             }
 
             movingAverage.setAveData(dSPEC);

@@ -61,6 +61,23 @@ namespace DALROZA.Tests
         }
 
         /// <summary>
+        /// 4相フレーム(2048バイト): IF1I, IF1Q, IF2I, IF2Q 各256語。IF1 = ifAmp・exp(j2π・bin・n/1024)、IF2 = -IF1 (180°)
+        /// </summary>
+        public static byte[] FourPhaseFrame(int bin, double ifAmp)
+        {
+            byte[] b = new byte[2048];
+            for (int n = 0; n < 256; n++)
+            {
+                double w = 2 * Math.PI * bin * n / 1024;
+                put(b, n * 2, (int)Math.Round(ifAmp * Math.Cos(w)));
+                put(b, (256 + n) * 2, (int)Math.Round(ifAmp * Math.Sin(w)));
+                put(b, (512 + n) * 2, (int)Math.Round(-ifAmp * Math.Cos(w)));
+                put(b, (768 + n) * 2, (int)Math.Round(-ifAmp * Math.Sin(w)));
+            }
+            return b;
+        }
+
+        /// <summary>
         /// FSK フレーム(16385バイト): ドップラービン bin に目標1つ。
         /// 1024組 × (ch1f1i, ch1f2i, ch1f1q, ch1f2q, ch2f1i, ch2f2i, ch2f1q, ch2f2q) のビッグエンディアン語、最後に1バイト。
         /// ch1f1i を基準に、ch1f1q は -dirPhase、ch2f1i は -anglePhase、ch1f2i は -distPhase ずらす。
